@@ -1,0 +1,134 @@
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34283")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed6")]
+    public class CancelCallBackCaps : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        private bool supportsClearingField;
+        
+        private bool supportsClearingFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+                this.RaisePropertyChanged("privateData");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+                this.RaisePropertyChanged("privateDataInAck");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataInAckSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+                this.RaisePropertyChanged("ackModelMultiStep");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+                this.RaisePropertyChanged("ackModelMultiStepSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool supportsClearing {
+            get {
+                return this.supportsClearingField;
+            }
+            set {
+                this.supportsClearingField = value;
+                this.RaisePropertyChanged("supportsClearing");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportsClearingSpecified {
+            get {
+                return this.supportsClearingFieldSpecified;
+            }
+            set {
+                this.supportsClearingFieldSpecified = value;
+                this.RaisePropertyChanged("supportsClearingSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,1385 @@
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService
+{
+    /// <remarks/>
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34283")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ecma-international.org/standards/ecma-323/csta/ed6")]
+    public class ConsultationCallCaps : object, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private bool connectionReservationField;
+
+        private bool connectionReservationFieldSpecified;
+
+        private bool accountCodeField;
+
+        private bool accountCodeFieldSpecified;
+
+        private bool authCodeField;
+
+        private bool authCodeFieldSpecified;
+
+        private bool correlatorDataField;
+
+        private bool correlatorDataFieldSpecified;
+
+        private bool userDataField;
+
+        private bool userDataFieldSpecified;
+
+        private bool callCharacteristicsField;
+
+        private bool callCharacteristicsFieldSpecified;
+
+        private bool callCharacteristicsACDCallField;
+
+        private bool callCharacteristicsACDCallFieldSpecified;
+
+        private bool callCharacteristicsLowPriorityCallField;
+
+        private bool callCharacteristicsLowPriorityCallFieldSpecified;
+
+        private bool callCharacteristicsPriorityCallField;
+
+        private bool callCharacteristicsPriorityCallFieldSpecified;
+
+        private bool callCharacteristicsHighPriorityCallField;
+
+        private bool callCharacteristicsHighPriorityCallFieldSpecified;
+
+        private bool callCharacteristicsMaintenanceCallField;
+
+        private bool callCharacteristicsMaintenanceCallFieldSpecified;
+
+        private bool callCharacteristicsDirectAgentField;
+
+        private bool callCharacteristicsDirectAgentFieldSpecified;
+
+        private bool callCharacteristicsAssistCallField;
+
+        private bool callCharacteristicsAssistCallFieldSpecified;
+
+        private bool callCharacteristicsVoiceUnitCallField;
+
+        private bool callCharacteristicsVoiceUnitCallFieldSpecified;
+
+        private bool callCharacteristicsPrivateCallField;
+
+        private bool callCharacteristicsPrivateCallFieldSpecified;
+
+        private bool callCharacteristicsPersonalCallField;
+
+        private bool callCharacteristicsPersonalCallFieldSpecified;
+
+        private bool callCharacteristicsSensitiveCallField;
+
+        private bool callCharacteristicsSensitiveCallFieldSpecified;
+
+        private bool callCharacteristicsConfidentialCallField;
+
+        private bool callCharacteristicsConfidentialCallFieldSpecified;
+
+        private bool callCharacteristicsEncryptedCallField;
+
+        private bool callCharacteristicsEncryptedCallFieldSpecified;
+
+        private bool mediaCallCharacteristicsField;
+
+        private bool mediaCallCharacteristicsFieldSpecified;
+
+        private bool callingConnectionInfoField;
+
+        private bool callingConnectionInfoFieldSpecified;
+
+        private bool flowDirectionTransmitField;
+
+        private bool flowDirectionTransmitFieldSpecified;
+
+        private bool flowDirectionReceiveField;
+
+        private bool flowDirectionReceiveFieldSpecified;
+
+        private bool flowDirectionTransmitAndReceiveField;
+
+        private bool flowDirectionTransmitAndReceiveFieldSpecified;
+
+        private bool flowDirectionNoneField;
+
+        private bool flowDirectionNoneFieldSpecified;
+
+        private bool numberOfChannelsField;
+
+        private bool numberOfChannelsFieldSpecified;
+
+        private bool mediaSessionInfoField;
+
+        private bool mediaSessionInfoFieldSpecified;
+
+        private bool consultOptionConsultOnlyField;
+
+        private bool consultOptionConsultOnlyFieldSpecified;
+
+        private bool consultOptionTransferOnlyField;
+
+        private bool consultOptionTransferOnlyFieldSpecified;
+
+        private bool consultOptionConferenceOnlyField;
+
+        private bool consultOptionConferenceOnlyFieldSpecified;
+
+        private bool consultOptionUnrestrictedField;
+
+        private bool consultOptionUnrestrictedFieldSpecified;
+
+        private bool subjectOfCallField;
+
+        private bool subjectOfCallFieldSpecified;
+
+        private bool languagePreferencesField;
+
+        private bool languagePreferencesFieldSpecified;
+
+        private bool privateDataField;
+
+        private bool privateDataFieldSpecified;
+
+        private bool initiatedCallInfoInAckField;
+
+        private bool initiatedCallInfoInAckFieldSpecified;
+
+        private bool privateDataInAckField;
+
+        private bool privateDataInAckFieldSpecified;
+
+        private bool deviceIDOnlyField;
+
+        private bool deviceIDOnlyFieldSpecified;
+
+        private bool multiStageField;
+
+        private bool multiStageFieldSpecified;
+
+        private bool supportsAdjustmentOfMediaCharacteristicsField;
+
+        private bool supportsAdjustmentOfMediaCharacteristicsFieldSpecified;
+
+        private bool ackModelMultiStepField;
+
+        private bool ackModelMultiStepFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public bool connectionReservation
+        {
+            get
+            {
+                return this.connectionReservationField;
+            }
+            set
+            {
+                this.connectionReservationField = value;
+                this.RaisePropertyChanged("connectionReservation");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool connectionReservationSpecified
+        {
+            get
+            {
+                return this.connectionReservationFieldSpecified;
+            }
+            set
+            {
+                this.connectionReservationFieldSpecified = value;
+                this.RaisePropertyChanged("connectionReservationSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public bool accountCode
+        {
+            get
+            {
+                return this.accountCodeField;
+            }
+            set
+            {
+                this.accountCodeField = value;
+                this.RaisePropertyChanged("accountCode");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool accountCodeSpecified
+        {
+            get
+            {
+                return this.accountCodeFieldSpecified;
+            }
+            set
+            {
+                this.accountCodeFieldSpecified = value;
+                this.RaisePropertyChanged("accountCodeSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public bool authCode
+        {
+            get
+            {
+                return this.authCodeField;
+            }
+            set
+            {
+                this.authCodeField = value;
+                this.RaisePropertyChanged("authCode");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool authCodeSpecified
+        {
+            get
+            {
+                return this.authCodeFieldSpecified;
+            }
+            set
+            {
+                this.authCodeFieldSpecified = value;
+                this.RaisePropertyChanged("authCodeSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public bool correlatorData
+        {
+            get
+            {
+                return this.correlatorDataField;
+            }
+            set
+            {
+                this.correlatorDataField = value;
+                this.RaisePropertyChanged("correlatorData");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool correlatorDataSpecified
+        {
+            get
+            {
+                return this.correlatorDataFieldSpecified;
+            }
+            set
+            {
+                this.correlatorDataFieldSpecified = value;
+                this.RaisePropertyChanged("correlatorDataSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public bool userData
+        {
+            get
+            {
+                return this.userDataField;
+            }
+            set
+            {
+                this.userDataField = value;
+                this.RaisePropertyChanged("userData");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool userDataSpecified
+        {
+            get
+            {
+                return this.userDataFieldSpecified;
+            }
+            set
+            {
+                this.userDataFieldSpecified = value;
+                this.RaisePropertyChanged("userDataSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        public bool callCharacteristics
+        {
+            get
+            {
+                return this.callCharacteristicsField;
+            }
+            set
+            {
+                this.callCharacteristicsField = value;
+                this.RaisePropertyChanged("callCharacteristics");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        public bool callCharacteristicsACDCall
+        {
+            get
+            {
+                return this.callCharacteristicsACDCallField;
+            }
+            set
+            {
+                this.callCharacteristicsACDCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsACDCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsACDCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsACDCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsACDCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsACDCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+        public bool callCharacteristicsLowPriorityCall
+        {
+            get
+            {
+                return this.callCharacteristicsLowPriorityCallField;
+            }
+            set
+            {
+                this.callCharacteristicsLowPriorityCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsLowPriorityCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsLowPriorityCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsLowPriorityCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsLowPriorityCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsLowPriorityCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+        public bool callCharacteristicsPriorityCall
+        {
+            get
+            {
+                return this.callCharacteristicsPriorityCallField;
+            }
+            set
+            {
+                this.callCharacteristicsPriorityCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsPriorityCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsPriorityCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsPriorityCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsPriorityCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsPriorityCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+        public bool callCharacteristicsHighPriorityCall
+        {
+            get
+            {
+                return this.callCharacteristicsHighPriorityCallField;
+            }
+            set
+            {
+                this.callCharacteristicsHighPriorityCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsHighPriorityCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsHighPriorityCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsHighPriorityCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsHighPriorityCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsHighPriorityCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
+        public bool callCharacteristicsMaintenanceCall
+        {
+            get
+            {
+                return this.callCharacteristicsMaintenanceCallField;
+            }
+            set
+            {
+                this.callCharacteristicsMaintenanceCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsMaintenanceCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsMaintenanceCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsMaintenanceCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsMaintenanceCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsMaintenanceCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
+        public bool callCharacteristicsDirectAgent
+        {
+            get
+            {
+                return this.callCharacteristicsDirectAgentField;
+            }
+            set
+            {
+                this.callCharacteristicsDirectAgentField = value;
+                this.RaisePropertyChanged("callCharacteristicsDirectAgent");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsDirectAgentSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsDirectAgentFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsDirectAgentFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsDirectAgentSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 12)]
+        public bool callCharacteristicsAssistCall
+        {
+            get
+            {
+                return this.callCharacteristicsAssistCallField;
+            }
+            set
+            {
+                this.callCharacteristicsAssistCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsAssistCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsAssistCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsAssistCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsAssistCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsAssistCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
+        public bool callCharacteristicsVoiceUnitCall
+        {
+            get
+            {
+                return this.callCharacteristicsVoiceUnitCallField;
+            }
+            set
+            {
+                this.callCharacteristicsVoiceUnitCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsVoiceUnitCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsVoiceUnitCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsVoiceUnitCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsVoiceUnitCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsVoiceUnitCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 14)]
+        public bool callCharacteristicsPrivateCall
+        {
+            get
+            {
+                return this.callCharacteristicsPrivateCallField;
+            }
+            set
+            {
+                this.callCharacteristicsPrivateCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsPrivateCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsPrivateCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsPrivateCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsPrivateCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsPrivateCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 15)]
+        public bool callCharacteristicsPersonalCall
+        {
+            get
+            {
+                return this.callCharacteristicsPersonalCallField;
+            }
+            set
+            {
+                this.callCharacteristicsPersonalCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsPersonalCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsPersonalCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsPersonalCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsPersonalCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsPersonalCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 16)]
+        public bool callCharacteristicsSensitiveCall
+        {
+            get
+            {
+                return this.callCharacteristicsSensitiveCallField;
+            }
+            set
+            {
+                this.callCharacteristicsSensitiveCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsSensitiveCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsSensitiveCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsSensitiveCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsSensitiveCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsSensitiveCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 17)]
+        public bool callCharacteristicsConfidentialCall
+        {
+            get
+            {
+                return this.callCharacteristicsConfidentialCallField;
+            }
+            set
+            {
+                this.callCharacteristicsConfidentialCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsConfidentialCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsConfidentialCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsConfidentialCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsConfidentialCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsConfidentialCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 18)]
+        public bool callCharacteristicsEncryptedCall
+        {
+            get
+            {
+                return this.callCharacteristicsEncryptedCallField;
+            }
+            set
+            {
+                this.callCharacteristicsEncryptedCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsEncryptedCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsEncryptedCallSpecified
+        {
+            get
+            {
+                return this.callCharacteristicsEncryptedCallFieldSpecified;
+            }
+            set
+            {
+                this.callCharacteristicsEncryptedCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsEncryptedCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 19)]
+        public bool mediaCallCharacteristics
+        {
+            get
+            {
+                return this.mediaCallCharacteristicsField;
+            }
+            set
+            {
+                this.mediaCallCharacteristicsField = value;
+                this.RaisePropertyChanged("mediaCallCharacteristics");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaCallCharacteristicsSpecified
+        {
+            get
+            {
+                return this.mediaCallCharacteristicsFieldSpecified;
+            }
+            set
+            {
+                this.mediaCallCharacteristicsFieldSpecified = value;
+                this.RaisePropertyChanged("mediaCallCharacteristicsSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 20)]
+        public bool callingConnectionInfo
+        {
+            get
+            {
+                return this.callingConnectionInfoField;
+            }
+            set
+            {
+                this.callingConnectionInfoField = value;
+                this.RaisePropertyChanged("callingConnectionInfo");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callingConnectionInfoSpecified
+        {
+            get
+            {
+                return this.callingConnectionInfoFieldSpecified;
+            }
+            set
+            {
+                this.callingConnectionInfoFieldSpecified = value;
+                this.RaisePropertyChanged("callingConnectionInfoSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 21)]
+        public bool flowDirectionTransmit
+        {
+            get
+            {
+                return this.flowDirectionTransmitField;
+            }
+            set
+            {
+                this.flowDirectionTransmitField = value;
+                this.RaisePropertyChanged("flowDirectionTransmit");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool flowDirectionTransmitSpecified
+        {
+            get
+            {
+                return this.flowDirectionTransmitFieldSpecified;
+            }
+            set
+            {
+                this.flowDirectionTransmitFieldSpecified = value;
+                this.RaisePropertyChanged("flowDirectionTransmitSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 22)]
+        public bool flowDirectionReceive
+        {
+            get
+            {
+                return this.flowDirectionReceiveField;
+            }
+            set
+            {
+                this.flowDirectionReceiveField = value;
+                this.RaisePropertyChanged("flowDirectionReceive");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool flowDirectionReceiveSpecified
+        {
+            get
+            {
+                return this.flowDirectionReceiveFieldSpecified;
+            }
+            set
+            {
+                this.flowDirectionReceiveFieldSpecified = value;
+                this.RaisePropertyChanged("flowDirectionReceiveSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 23)]
+        public bool flowDirectionTransmitAndReceive
+        {
+            get
+            {
+                return this.flowDirectionTransmitAndReceiveField;
+            }
+            set
+            {
+                this.flowDirectionTransmitAndReceiveField = value;
+                this.RaisePropertyChanged("flowDirectionTransmitAndReceive");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool flowDirectionTransmitAndReceiveSpecified
+        {
+            get
+            {
+                return this.flowDirectionTransmitAndReceiveFieldSpecified;
+            }
+            set
+            {
+                this.flowDirectionTransmitAndReceiveFieldSpecified = value;
+                this.RaisePropertyChanged("flowDirectionTransmitAndReceiveSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 24)]
+        public bool flowDirectionNone
+        {
+            get
+            {
+                return this.flowDirectionNoneField;
+            }
+            set
+            {
+                this.flowDirectionNoneField = value;
+                this.RaisePropertyChanged("flowDirectionNone");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool flowDirectionNoneSpecified
+        {
+            get
+            {
+                return this.flowDirectionNoneFieldSpecified;
+            }
+            set
+            {
+                this.flowDirectionNoneFieldSpecified = value;
+                this.RaisePropertyChanged("flowDirectionNoneSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 25)]
+        public bool numberOfChannels
+        {
+            get
+            {
+                return this.numberOfChannelsField;
+            }
+            set
+            {
+                this.numberOfChannelsField = value;
+                this.RaisePropertyChanged("numberOfChannels");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numberOfChannelsSpecified
+        {
+            get
+            {
+                return this.numberOfChannelsFieldSpecified;
+            }
+            set
+            {
+                this.numberOfChannelsFieldSpecified = value;
+                this.RaisePropertyChanged("numberOfChannelsSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 26)]
+        public bool mediaSessionInfo
+        {
+            get
+            {
+                return this.mediaSessionInfoField;
+            }
+            set
+            {
+                this.mediaSessionInfoField = value;
+                this.RaisePropertyChanged("mediaSessionInfo");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaSessionInfoSpecified
+        {
+            get
+            {
+                return this.mediaSessionInfoFieldSpecified;
+            }
+            set
+            {
+                this.mediaSessionInfoFieldSpecified = value;
+                this.RaisePropertyChanged("mediaSessionInfoSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 27)]
+        public bool consultOptionConsultOnly
+        {
+            get
+            {
+                return this.consultOptionConsultOnlyField;
+            }
+            set
+            {
+                this.consultOptionConsultOnlyField = value;
+                this.RaisePropertyChanged("consultOptionConsultOnly");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool consultOptionConsultOnlySpecified
+        {
+            get
+            {
+                return this.consultOptionConsultOnlyFieldSpecified;
+            }
+            set
+            {
+                this.consultOptionConsultOnlyFieldSpecified = value;
+                this.RaisePropertyChanged("consultOptionConsultOnlySpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 28)]
+        public bool consultOptionTransferOnly
+        {
+            get
+            {
+                return this.consultOptionTransferOnlyField;
+            }
+            set
+            {
+                this.consultOptionTransferOnlyField = value;
+                this.RaisePropertyChanged("consultOptionTransferOnly");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool consultOptionTransferOnlySpecified
+        {
+            get
+            {
+                return this.consultOptionTransferOnlyFieldSpecified;
+            }
+            set
+            {
+                this.consultOptionTransferOnlyFieldSpecified = value;
+                this.RaisePropertyChanged("consultOptionTransferOnlySpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 29)]
+        public bool consultOptionConferenceOnly
+        {
+            get
+            {
+                return this.consultOptionConferenceOnlyField;
+            }
+            set
+            {
+                this.consultOptionConferenceOnlyField = value;
+                this.RaisePropertyChanged("consultOptionConferenceOnly");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool consultOptionConferenceOnlySpecified
+        {
+            get
+            {
+                return this.consultOptionConferenceOnlyFieldSpecified;
+            }
+            set
+            {
+                this.consultOptionConferenceOnlyFieldSpecified = value;
+                this.RaisePropertyChanged("consultOptionConferenceOnlySpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 30)]
+        public bool consultOptionUnrestricted
+        {
+            get
+            {
+                return this.consultOptionUnrestrictedField;
+            }
+            set
+            {
+                this.consultOptionUnrestrictedField = value;
+                this.RaisePropertyChanged("consultOptionUnrestricted");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool consultOptionUnrestrictedSpecified
+        {
+            get
+            {
+                return this.consultOptionUnrestrictedFieldSpecified;
+            }
+            set
+            {
+                this.consultOptionUnrestrictedFieldSpecified = value;
+                this.RaisePropertyChanged("consultOptionUnrestrictedSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 31)]
+        public bool subjectOfCall
+        {
+            get
+            {
+                return this.subjectOfCallField;
+            }
+            set
+            {
+                this.subjectOfCallField = value;
+                this.RaisePropertyChanged("subjectOfCall");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool subjectOfCallSpecified
+        {
+            get
+            {
+                return this.subjectOfCallFieldSpecified;
+            }
+            set
+            {
+                this.subjectOfCallFieldSpecified = value;
+                this.RaisePropertyChanged("subjectOfCallSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 32)]
+        public bool languagePreferences
+        {
+            get
+            {
+                return this.languagePreferencesField;
+            }
+            set
+            {
+                this.languagePreferencesField = value;
+                this.RaisePropertyChanged("languagePreferences");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool languagePreferencesSpecified
+        {
+            get
+            {
+                return this.languagePreferencesFieldSpecified;
+            }
+            set
+            {
+                this.languagePreferencesFieldSpecified = value;
+                this.RaisePropertyChanged("languagePreferencesSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 33)]
+        public bool privateData
+        {
+            get
+            {
+                return this.privateDataField;
+            }
+            set
+            {
+                this.privateDataField = value;
+                this.RaisePropertyChanged("privateData");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified
+        {
+            get
+            {
+                return this.privateDataFieldSpecified;
+            }
+            set
+            {
+                this.privateDataFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 34)]
+        public bool initiatedCallInfoInAck
+        {
+            get
+            {
+                return this.initiatedCallInfoInAckField;
+            }
+            set
+            {
+                this.initiatedCallInfoInAckField = value;
+                this.RaisePropertyChanged("initiatedCallInfoInAck");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool initiatedCallInfoInAckSpecified
+        {
+            get
+            {
+                return this.initiatedCallInfoInAckFieldSpecified;
+            }
+            set
+            {
+                this.initiatedCallInfoInAckFieldSpecified = value;
+                this.RaisePropertyChanged("initiatedCallInfoInAckSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 35)]
+        public bool privateDataInAck
+        {
+            get
+            {
+                return this.privateDataInAckField;
+            }
+            set
+            {
+                this.privateDataInAckField = value;
+                this.RaisePropertyChanged("privateDataInAck");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified
+        {
+            get
+            {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set
+            {
+                this.privateDataInAckFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataInAckSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 36)]
+        public bool deviceIDOnly
+        {
+            get
+            {
+                return this.deviceIDOnlyField;
+            }
+            set
+            {
+                this.deviceIDOnlyField = value;
+                this.RaisePropertyChanged("deviceIDOnly");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deviceIDOnlySpecified
+        {
+            get
+            {
+                return this.deviceIDOnlyFieldSpecified;
+            }
+            set
+            {
+                this.deviceIDOnlyFieldSpecified = value;
+                this.RaisePropertyChanged("deviceIDOnlySpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 37)]
+        public bool multiStage
+        {
+            get
+            {
+                return this.multiStageField;
+            }
+            set
+            {
+                this.multiStageField = value;
+                this.RaisePropertyChanged("multiStage");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool multiStageSpecified
+        {
+            get
+            {
+                return this.multiStageFieldSpecified;
+            }
+            set
+            {
+                this.multiStageFieldSpecified = value;
+                this.RaisePropertyChanged("multiStageSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 38)]
+        public bool supportsAdjustmentOfMediaCharacteristics
+        {
+            get
+            {
+                return this.supportsAdjustmentOfMediaCharacteristicsField;
+            }
+            set
+            {
+                this.supportsAdjustmentOfMediaCharacteristicsField = value;
+                this.RaisePropertyChanged("supportsAdjustmentOfMediaCharacteristics");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportsAdjustmentOfMediaCharacteristicsSpecified
+        {
+            get
+            {
+                return this.supportsAdjustmentOfMediaCharacteristicsFieldSpecified;
+            }
+            set
+            {
+                this.supportsAdjustmentOfMediaCharacteristicsFieldSpecified = value;
+                this.RaisePropertyChanged("supportsAdjustmentOfMediaCharacteristicsSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 39)]
+        public bool ackModelMultiStep
+        {
+            get
+            {
+                return this.ackModelMultiStepField;
+            }
+            set
+            {
+                this.ackModelMultiStepField = value;
+                this.RaisePropertyChanged("ackModelMultiStep");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified
+        {
+            get
+            {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set
+            {
+                this.ackModelMultiStepFieldSpecified = value;
+                this.RaisePropertyChanged("ackModelMultiStepSpecified");
+            }
+        }
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,133 @@
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34283")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed6")]
+    public class GetMicrophoneGainCaps : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool auditoryApparatusField;
+
+        private bool auditoryApparatusFieldSpecified;
+
+        private bool privateDataField;
+
+        private bool privateDataFieldSpecified;
+
+        private bool micGainAbsInAckField;
+
+        private bool micGainAbsInAckFieldSpecified;
+
+        private bool privateDataInAckField;
+
+        private bool privateDataInAckFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool auditoryApparatus {
+            get {
+                return this.auditoryApparatusField;
+            }
+            set {
+                this.auditoryApparatusField = value;
+                this.RaisePropertyChanged("auditoryApparatus");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditoryApparatusSpecified {
+            get {
+                return this.auditoryApparatusFieldSpecified;
+            }
+            set {
+                this.auditoryApparatusFieldSpecified = value;
+                this.RaisePropertyChanged("auditoryApparatusSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+                this.RaisePropertyChanged("privateData");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool micGainAbsInAck {
+            get {
+                return this.micGainAbsInAckField;
+            }
+            set {
+                this.micGainAbsInAckField = value;
+                this.RaisePropertyChanged("micGainAbsInAck");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool micGainAbsInAckSpecified {
+            get {
+                return this.micGainAbsInAckFieldSpecified;
+            }
+            set {
+                this.micGainAbsInAckFieldSpecified = value;
+                this.RaisePropertyChanged("micGainAbsInAckSpecified");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+                this.RaisePropertyChanged("privateDataInAck");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataInAckSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

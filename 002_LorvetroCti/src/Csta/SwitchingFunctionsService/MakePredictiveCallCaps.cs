@@ -1,0 +1,1254 @@
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34283")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed6")]
+    public class MakePredictiveCallCaps : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool signallingDetectionField;
+        
+        private bool signallingDetectionFieldSpecified;
+        
+        private bool signallingConditionCallDeliveredField;
+        
+        private bool signallingConditionCallDeliveredFieldSpecified;
+        
+        private bool signallingConditionCallEstablishedField;
+        
+        private bool signallingConditionCallEstablishedFieldSpecified;
+        
+        private bool signallingConditionActionDestinationDetectionField;
+        
+        private bool signallingConditionActionDestinationDetectionFieldSpecified;
+        
+        private bool signallingConditionActionRemainConnectedField;
+        
+        private bool signallingConditionActionRemainConnectedFieldSpecified;
+        
+        private bool destinationDetectionField;
+        
+        private bool destinationDetectionFieldSpecified;
+        
+        private bool destinationConditionHumanVoiceField;
+        
+        private bool destinationConditionHumanVoiceFieldSpecified;
+        
+        private bool destinationConditionAnsweringMachineField;
+        
+        private bool destinationConditionAnsweringMachineFieldSpecified;
+        
+        private bool destinationConditionFaxField;
+        
+        private bool destinationConditionFaxFieldSpecified;
+        
+        private bool destinationActionClearConnectionField;
+        
+        private bool destinationActionClearConnectionFieldSpecified;
+        
+        private bool destinationActionRemainConnectedField;
+        
+        private bool destinationActionRemainConnectedFieldSpecified;
+        
+        private bool defaultActionClearConnectionField;
+        
+        private bool defaultActionClearConnectionFieldSpecified;
+        
+        private bool defaultActionRemainConnectedField;
+        
+        private bool defaultActionRemainConnectedFieldSpecified;
+        
+        private bool accountCodeField;
+        
+        private bool accountCodeFieldSpecified;
+        
+        private bool authCodeField;
+        
+        private bool authCodeFieldSpecified;
+        
+        private bool autoOriginatePromptField;
+        
+        private bool autoOriginatePromptFieldSpecified;
+        
+        private bool autoOriginateDoNotPromptField;
+        
+        private bool autoOriginateDoNotPromptFieldSpecified;
+        
+        private bool alertTimeField;
+        
+        private bool alertTimeFieldSpecified;
+        
+        private bool correlatorDataField;
+        
+        private bool correlatorDataFieldSpecified;
+        
+        private bool callCharacteristicsField;
+        
+        private bool callCharacteristicsFieldSpecified;
+        
+        private bool callCharacteristicsACDCallField;
+        
+        private bool callCharacteristicsACDCallFieldSpecified;
+        
+        private bool callCharacteristicsLowPriorityCallField;
+        
+        private bool callCharacteristicsLowPriorityCallFieldSpecified;
+        
+        private bool callCharacteristicsPriorityCallField;
+        
+        private bool callCharacteristicsPriorityCallFieldSpecified;
+        
+        private bool callCharacteristicsHighPriorityCallField;
+        
+        private bool callCharacteristicsHighPriorityCallFieldSpecified;
+        
+        private bool callCharacteristicsMaintenanceCallField;
+        
+        private bool callCharacteristicsMaintenanceCallFieldSpecified;
+        
+        private bool callCharacteristicsDirectAgentField;
+        
+        private bool callCharacteristicsDirectAgentFieldSpecified;
+        
+        private bool callCharacteristicsAssistCallField;
+        
+        private bool callCharacteristicsAssistCallFieldSpecified;
+        
+        private bool callCharacteristicsVoiceUnitCallField;
+        
+        private bool callCharacteristicsVoiceUnitCallFieldSpecified;
+        
+        private bool callCharacteristicsPrivateCallField;
+        
+        private bool callCharacteristicsPrivateCallFieldSpecified;
+        
+        private bool callCharacteristicsPersonalCallField;
+        
+        private bool callCharacteristicsPersonalCallFieldSpecified;
+        
+        private bool callCharacteristicsSensitiveCallField;
+        
+        private bool callCharacteristicsSensitiveCallFieldSpecified;
+        
+        private bool callCharacteristicsConfidentialCallField;
+        
+        private bool callCharacteristicsConfidentialCallFieldSpecified;
+        
+        private bool callCharacteristicsEncryptedCallField;
+        
+        private bool callCharacteristicsEncryptedCallFieldSpecified;
+        
+        private bool subjectOfCallField;
+        
+        private bool subjectOfCallFieldSpecified;
+        
+        private bool languagePreferencesField;
+        
+        private bool languagePreferencesFieldSpecified;
+        
+        private bool userDataField;
+        
+        private bool userDataFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool initiatedCallInfoInAckField;
+        
+        private bool initiatedCallInfoInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool deviceIDOnlyField;
+        
+        private bool deviceIDOnlyFieldSpecified;
+        
+        private bool supportsPromptingField;
+        
+        private bool supportsPromptingFieldSpecified;
+        
+        private bool promptingModeField;
+        
+        private bool promptingModeFieldSpecified;
+        
+        private bool reservesCallingDeviceField;
+        
+        private bool reservesCallingDeviceFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool signallingDetection {
+            get {
+                return this.signallingDetectionField;
+            }
+            set {
+                this.signallingDetectionField = value;
+                this.RaisePropertyChanged("signallingDetection");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool signallingDetectionSpecified {
+            get {
+                return this.signallingDetectionFieldSpecified;
+            }
+            set {
+                this.signallingDetectionFieldSpecified = value;
+                this.RaisePropertyChanged("signallingDetectionSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool signallingConditionCallDelivered {
+            get {
+                return this.signallingConditionCallDeliveredField;
+            }
+            set {
+                this.signallingConditionCallDeliveredField = value;
+                this.RaisePropertyChanged("signallingConditionCallDelivered");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool signallingConditionCallDeliveredSpecified {
+            get {
+                return this.signallingConditionCallDeliveredFieldSpecified;
+            }
+            set {
+                this.signallingConditionCallDeliveredFieldSpecified = value;
+                this.RaisePropertyChanged("signallingConditionCallDeliveredSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool signallingConditionCallEstablished {
+            get {
+                return this.signallingConditionCallEstablishedField;
+            }
+            set {
+                this.signallingConditionCallEstablishedField = value;
+                this.RaisePropertyChanged("signallingConditionCallEstablished");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool signallingConditionCallEstablishedSpecified {
+            get {
+                return this.signallingConditionCallEstablishedFieldSpecified;
+            }
+            set {
+                this.signallingConditionCallEstablishedFieldSpecified = value;
+                this.RaisePropertyChanged("signallingConditionCallEstablishedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool signallingConditionActionDestinationDetection {
+            get {
+                return this.signallingConditionActionDestinationDetectionField;
+            }
+            set {
+                this.signallingConditionActionDestinationDetectionField = value;
+                this.RaisePropertyChanged("signallingConditionActionDestinationDetection");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool signallingConditionActionDestinationDetectionSpecified {
+            get {
+                return this.signallingConditionActionDestinationDetectionFieldSpecified;
+            }
+            set {
+                this.signallingConditionActionDestinationDetectionFieldSpecified = value;
+                this.RaisePropertyChanged("signallingConditionActionDestinationDetectionSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public bool signallingConditionActionRemainConnected {
+            get {
+                return this.signallingConditionActionRemainConnectedField;
+            }
+            set {
+                this.signallingConditionActionRemainConnectedField = value;
+                this.RaisePropertyChanged("signallingConditionActionRemainConnected");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool signallingConditionActionRemainConnectedSpecified {
+            get {
+                return this.signallingConditionActionRemainConnectedFieldSpecified;
+            }
+            set {
+                this.signallingConditionActionRemainConnectedFieldSpecified = value;
+                this.RaisePropertyChanged("signallingConditionActionRemainConnectedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public bool destinationDetection {
+            get {
+                return this.destinationDetectionField;
+            }
+            set {
+                this.destinationDetectionField = value;
+                this.RaisePropertyChanged("destinationDetection");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool destinationDetectionSpecified {
+            get {
+                return this.destinationDetectionFieldSpecified;
+            }
+            set {
+                this.destinationDetectionFieldSpecified = value;
+                this.RaisePropertyChanged("destinationDetectionSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public bool destinationConditionHumanVoice {
+            get {
+                return this.destinationConditionHumanVoiceField;
+            }
+            set {
+                this.destinationConditionHumanVoiceField = value;
+                this.RaisePropertyChanged("destinationConditionHumanVoice");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool destinationConditionHumanVoiceSpecified {
+            get {
+                return this.destinationConditionHumanVoiceFieldSpecified;
+            }
+            set {
+                this.destinationConditionHumanVoiceFieldSpecified = value;
+                this.RaisePropertyChanged("destinationConditionHumanVoiceSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public bool destinationConditionAnsweringMachine {
+            get {
+                return this.destinationConditionAnsweringMachineField;
+            }
+            set {
+                this.destinationConditionAnsweringMachineField = value;
+                this.RaisePropertyChanged("destinationConditionAnsweringMachine");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool destinationConditionAnsweringMachineSpecified {
+            get {
+                return this.destinationConditionAnsweringMachineFieldSpecified;
+            }
+            set {
+                this.destinationConditionAnsweringMachineFieldSpecified = value;
+                this.RaisePropertyChanged("destinationConditionAnsweringMachineSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public bool destinationConditionFax {
+            get {
+                return this.destinationConditionFaxField;
+            }
+            set {
+                this.destinationConditionFaxField = value;
+                this.RaisePropertyChanged("destinationConditionFax");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool destinationConditionFaxSpecified {
+            get {
+                return this.destinationConditionFaxFieldSpecified;
+            }
+            set {
+                this.destinationConditionFaxFieldSpecified = value;
+                this.RaisePropertyChanged("destinationConditionFaxSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public bool destinationActionClearConnection {
+            get {
+                return this.destinationActionClearConnectionField;
+            }
+            set {
+                this.destinationActionClearConnectionField = value;
+                this.RaisePropertyChanged("destinationActionClearConnection");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool destinationActionClearConnectionSpecified {
+            get {
+                return this.destinationActionClearConnectionFieldSpecified;
+            }
+            set {
+                this.destinationActionClearConnectionFieldSpecified = value;
+                this.RaisePropertyChanged("destinationActionClearConnectionSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public bool destinationActionRemainConnected {
+            get {
+                return this.destinationActionRemainConnectedField;
+            }
+            set {
+                this.destinationActionRemainConnectedField = value;
+                this.RaisePropertyChanged("destinationActionRemainConnected");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool destinationActionRemainConnectedSpecified {
+            get {
+                return this.destinationActionRemainConnectedFieldSpecified;
+            }
+            set {
+                this.destinationActionRemainConnectedFieldSpecified = value;
+                this.RaisePropertyChanged("destinationActionRemainConnectedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public bool defaultActionClearConnection {
+            get {
+                return this.defaultActionClearConnectionField;
+            }
+            set {
+                this.defaultActionClearConnectionField = value;
+                this.RaisePropertyChanged("defaultActionClearConnection");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool defaultActionClearConnectionSpecified {
+            get {
+                return this.defaultActionClearConnectionFieldSpecified;
+            }
+            set {
+                this.defaultActionClearConnectionFieldSpecified = value;
+                this.RaisePropertyChanged("defaultActionClearConnectionSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public bool defaultActionRemainConnected {
+            get {
+                return this.defaultActionRemainConnectedField;
+            }
+            set {
+                this.defaultActionRemainConnectedField = value;
+                this.RaisePropertyChanged("defaultActionRemainConnected");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool defaultActionRemainConnectedSpecified {
+            get {
+                return this.defaultActionRemainConnectedFieldSpecified;
+            }
+            set {
+                this.defaultActionRemainConnectedFieldSpecified = value;
+                this.RaisePropertyChanged("defaultActionRemainConnectedSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public bool accountCode {
+            get {
+                return this.accountCodeField;
+            }
+            set {
+                this.accountCodeField = value;
+                this.RaisePropertyChanged("accountCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool accountCodeSpecified {
+            get {
+                return this.accountCodeFieldSpecified;
+            }
+            set {
+                this.accountCodeFieldSpecified = value;
+                this.RaisePropertyChanged("accountCodeSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public bool authCode {
+            get {
+                return this.authCodeField;
+            }
+            set {
+                this.authCodeField = value;
+                this.RaisePropertyChanged("authCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool authCodeSpecified {
+            get {
+                return this.authCodeFieldSpecified;
+            }
+            set {
+                this.authCodeFieldSpecified = value;
+                this.RaisePropertyChanged("authCodeSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public bool autoOriginatePrompt {
+            get {
+                return this.autoOriginatePromptField;
+            }
+            set {
+                this.autoOriginatePromptField = value;
+                this.RaisePropertyChanged("autoOriginatePrompt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool autoOriginatePromptSpecified {
+            get {
+                return this.autoOriginatePromptFieldSpecified;
+            }
+            set {
+                this.autoOriginatePromptFieldSpecified = value;
+                this.RaisePropertyChanged("autoOriginatePromptSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public bool autoOriginateDoNotPrompt {
+            get {
+                return this.autoOriginateDoNotPromptField;
+            }
+            set {
+                this.autoOriginateDoNotPromptField = value;
+                this.RaisePropertyChanged("autoOriginateDoNotPrompt");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool autoOriginateDoNotPromptSpecified {
+            get {
+                return this.autoOriginateDoNotPromptFieldSpecified;
+            }
+            set {
+                this.autoOriginateDoNotPromptFieldSpecified = value;
+                this.RaisePropertyChanged("autoOriginateDoNotPromptSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public bool alertTime {
+            get {
+                return this.alertTimeField;
+            }
+            set {
+                this.alertTimeField = value;
+                this.RaisePropertyChanged("alertTime");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool alertTimeSpecified {
+            get {
+                return this.alertTimeFieldSpecified;
+            }
+            set {
+                this.alertTimeFieldSpecified = value;
+                this.RaisePropertyChanged("alertTimeSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public bool correlatorData {
+            get {
+                return this.correlatorDataField;
+            }
+            set {
+                this.correlatorDataField = value;
+                this.RaisePropertyChanged("correlatorData");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool correlatorDataSpecified {
+            get {
+                return this.correlatorDataFieldSpecified;
+            }
+            set {
+                this.correlatorDataFieldSpecified = value;
+                this.RaisePropertyChanged("correlatorDataSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public bool callCharacteristics {
+            get {
+                return this.callCharacteristicsField;
+            }
+            set {
+                this.callCharacteristicsField = value;
+                this.RaisePropertyChanged("callCharacteristics");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsSpecified {
+            get {
+                return this.callCharacteristicsFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public bool callCharacteristicsACDCall {
+            get {
+                return this.callCharacteristicsACDCallField;
+            }
+            set {
+                this.callCharacteristicsACDCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsACDCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsACDCallSpecified {
+            get {
+                return this.callCharacteristicsACDCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsACDCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsACDCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public bool callCharacteristicsLowPriorityCall {
+            get {
+                return this.callCharacteristicsLowPriorityCallField;
+            }
+            set {
+                this.callCharacteristicsLowPriorityCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsLowPriorityCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsLowPriorityCallSpecified {
+            get {
+                return this.callCharacteristicsLowPriorityCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsLowPriorityCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsLowPriorityCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public bool callCharacteristicsPriorityCall {
+            get {
+                return this.callCharacteristicsPriorityCallField;
+            }
+            set {
+                this.callCharacteristicsPriorityCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsPriorityCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsPriorityCallSpecified {
+            get {
+                return this.callCharacteristicsPriorityCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsPriorityCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsPriorityCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public bool callCharacteristicsHighPriorityCall {
+            get {
+                return this.callCharacteristicsHighPriorityCallField;
+            }
+            set {
+                this.callCharacteristicsHighPriorityCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsHighPriorityCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsHighPriorityCallSpecified {
+            get {
+                return this.callCharacteristicsHighPriorityCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsHighPriorityCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsHighPriorityCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public bool callCharacteristicsMaintenanceCall {
+            get {
+                return this.callCharacteristicsMaintenanceCallField;
+            }
+            set {
+                this.callCharacteristicsMaintenanceCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsMaintenanceCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsMaintenanceCallSpecified {
+            get {
+                return this.callCharacteristicsMaintenanceCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsMaintenanceCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsMaintenanceCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public bool callCharacteristicsDirectAgent {
+            get {
+                return this.callCharacteristicsDirectAgentField;
+            }
+            set {
+                this.callCharacteristicsDirectAgentField = value;
+                this.RaisePropertyChanged("callCharacteristicsDirectAgent");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsDirectAgentSpecified {
+            get {
+                return this.callCharacteristicsDirectAgentFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsDirectAgentFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsDirectAgentSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public bool callCharacteristicsAssistCall {
+            get {
+                return this.callCharacteristicsAssistCallField;
+            }
+            set {
+                this.callCharacteristicsAssistCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsAssistCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsAssistCallSpecified {
+            get {
+                return this.callCharacteristicsAssistCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsAssistCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsAssistCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
+        public bool callCharacteristicsVoiceUnitCall {
+            get {
+                return this.callCharacteristicsVoiceUnitCallField;
+            }
+            set {
+                this.callCharacteristicsVoiceUnitCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsVoiceUnitCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsVoiceUnitCallSpecified {
+            get {
+                return this.callCharacteristicsVoiceUnitCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsVoiceUnitCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsVoiceUnitCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
+        public bool callCharacteristicsPrivateCall {
+            get {
+                return this.callCharacteristicsPrivateCallField;
+            }
+            set {
+                this.callCharacteristicsPrivateCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsPrivateCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsPrivateCallSpecified {
+            get {
+                return this.callCharacteristicsPrivateCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsPrivateCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsPrivateCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
+        public bool callCharacteristicsPersonalCall {
+            get {
+                return this.callCharacteristicsPersonalCallField;
+            }
+            set {
+                this.callCharacteristicsPersonalCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsPersonalCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsPersonalCallSpecified {
+            get {
+                return this.callCharacteristicsPersonalCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsPersonalCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsPersonalCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
+        public bool callCharacteristicsSensitiveCall {
+            get {
+                return this.callCharacteristicsSensitiveCallField;
+            }
+            set {
+                this.callCharacteristicsSensitiveCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsSensitiveCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsSensitiveCallSpecified {
+            get {
+                return this.callCharacteristicsSensitiveCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsSensitiveCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsSensitiveCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
+        public bool callCharacteristicsConfidentialCall {
+            get {
+                return this.callCharacteristicsConfidentialCallField;
+            }
+            set {
+                this.callCharacteristicsConfidentialCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsConfidentialCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsConfidentialCallSpecified {
+            get {
+                return this.callCharacteristicsConfidentialCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsConfidentialCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsConfidentialCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
+        public bool callCharacteristicsEncryptedCall {
+            get {
+                return this.callCharacteristicsEncryptedCallField;
+            }
+            set {
+                this.callCharacteristicsEncryptedCallField = value;
+                this.RaisePropertyChanged("callCharacteristicsEncryptedCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callCharacteristicsEncryptedCallSpecified {
+            get {
+                return this.callCharacteristicsEncryptedCallFieldSpecified;
+            }
+            set {
+                this.callCharacteristicsEncryptedCallFieldSpecified = value;
+                this.RaisePropertyChanged("callCharacteristicsEncryptedCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=33)]
+        public bool subjectOfCall {
+            get {
+                return this.subjectOfCallField;
+            }
+            set {
+                this.subjectOfCallField = value;
+                this.RaisePropertyChanged("subjectOfCall");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool subjectOfCallSpecified {
+            get {
+                return this.subjectOfCallFieldSpecified;
+            }
+            set {
+                this.subjectOfCallFieldSpecified = value;
+                this.RaisePropertyChanged("subjectOfCallSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=34)]
+        public bool languagePreferences {
+            get {
+                return this.languagePreferencesField;
+            }
+            set {
+                this.languagePreferencesField = value;
+                this.RaisePropertyChanged("languagePreferences");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool languagePreferencesSpecified {
+            get {
+                return this.languagePreferencesFieldSpecified;
+            }
+            set {
+                this.languagePreferencesFieldSpecified = value;
+                this.RaisePropertyChanged("languagePreferencesSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=35)]
+        public bool userData {
+            get {
+                return this.userDataField;
+            }
+            set {
+                this.userDataField = value;
+                this.RaisePropertyChanged("userData");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool userDataSpecified {
+            get {
+                return this.userDataFieldSpecified;
+            }
+            set {
+                this.userDataFieldSpecified = value;
+                this.RaisePropertyChanged("userDataSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=36)]
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+                this.RaisePropertyChanged("privateData");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=37)]
+        public bool initiatedCallInfoInAck {
+            get {
+                return this.initiatedCallInfoInAckField;
+            }
+            set {
+                this.initiatedCallInfoInAckField = value;
+                this.RaisePropertyChanged("initiatedCallInfoInAck");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool initiatedCallInfoInAckSpecified {
+            get {
+                return this.initiatedCallInfoInAckFieldSpecified;
+            }
+            set {
+                this.initiatedCallInfoInAckFieldSpecified = value;
+                this.RaisePropertyChanged("initiatedCallInfoInAckSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=38)]
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+                this.RaisePropertyChanged("privateDataInAck");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+                this.RaisePropertyChanged("privateDataInAckSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=39)]
+        public bool deviceIDOnly {
+            get {
+                return this.deviceIDOnlyField;
+            }
+            set {
+                this.deviceIDOnlyField = value;
+                this.RaisePropertyChanged("deviceIDOnly");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deviceIDOnlySpecified {
+            get {
+                return this.deviceIDOnlyFieldSpecified;
+            }
+            set {
+                this.deviceIDOnlyFieldSpecified = value;
+                this.RaisePropertyChanged("deviceIDOnlySpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=40)]
+        public bool supportsPrompting {
+            get {
+                return this.supportsPromptingField;
+            }
+            set {
+                this.supportsPromptingField = value;
+                this.RaisePropertyChanged("supportsPrompting");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportsPromptingSpecified {
+            get {
+                return this.supportsPromptingFieldSpecified;
+            }
+            set {
+                this.supportsPromptingFieldSpecified = value;
+                this.RaisePropertyChanged("supportsPromptingSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=41)]
+        public bool promptingMode {
+            get {
+                return this.promptingModeField;
+            }
+            set {
+                this.promptingModeField = value;
+                this.RaisePropertyChanged("promptingMode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool promptingModeSpecified {
+            get {
+                return this.promptingModeFieldSpecified;
+            }
+            set {
+                this.promptingModeFieldSpecified = value;
+                this.RaisePropertyChanged("promptingModeSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=42)]
+        public bool reservesCallingDevice {
+            get {
+                return this.reservesCallingDeviceField;
+            }
+            set {
+                this.reservesCallingDeviceField = value;
+                this.RaisePropertyChanged("reservesCallingDevice");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool reservesCallingDeviceSpecified {
+            get {
+                return this.reservesCallingDeviceFieldSpecified;
+            }
+            set {
+                this.reservesCallingDeviceFieldSpecified = value;
+                this.RaisePropertyChanged("reservesCallingDeviceSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=43)]
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+                this.RaisePropertyChanged("ackModelMultiStep");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+                this.RaisePropertyChanged("ackModelMultiStepSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

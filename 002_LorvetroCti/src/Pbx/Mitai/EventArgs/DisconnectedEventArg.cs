@@ -1,0 +1,12 @@
+namespace Lorvetro.Cti.Pbx.Mitai.EventArgs
+{
+    /// <summary>
+    /// This is a marker subtype that carries only the fields inherited from CallEventArg.
+    /// </summary>
+    public class DisconnectedEventArg : CallEventArg
+    {
+        public DisconnectedEventArg()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Lorvetro.smSys.Core.Model
+{
+    public class SmsTemplate
+    {
+        public string Id { get; set; }
+        public string Message { get; set; }
+    }
+}

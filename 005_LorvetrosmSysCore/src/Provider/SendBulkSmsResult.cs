@@ -1,0 +1,7 @@
+namespace Lorvetro.smSys.Core.Provider
+{
+    public class SendBulkSmsResult : SendResult
+    {
+        public string CrmId { get; set; }
+    }
+}

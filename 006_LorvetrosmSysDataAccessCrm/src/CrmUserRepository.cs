@@ -1,0 +1,79 @@
+using Lorvetro.smSys.Core.Config;
+using Lorvetro.smSys.Core.Model;
+using Lorvetro.smSys.Core.Repository;
+using Lorvetro.smSys.DataAccess.Crm.Model;
+using Lorvetro.smSys.DataAccess.Resources;
+using Microsoft.Crm.Sdk.Messages;
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Query;
+using System;
+using System.Linq;
+
+namespace Lorvetro.smSys.DataAccess.Crm
+{
+    /// <summary>
+    /// Reads system users through the CRM connection set up by the base provider and maps them to
+    /// the core User model.
+    /// </summary>
+    public class CrmUserRepository : CrmDataProvider, IUserRepository
+    {
+        public CrmUserRepository(ISettingManager currentSettingManager)
+            : base(currentSettingManager)
+        {
+        }
+
+        public User GetById(string id)
+        {
+            // new Guid throws on a null or malformed id; only full name and user name are fetched,
+            // so other attributes stay unset.
+            Entity userEntity = GetEntityById(new EntityReference(CrmResource.UserEntity, new Guid(id)),new string[] {CrmResource.UserEntity_FullName, CrmResource.UserEntity_UserName });
+            return MapToUser(userEntity.ToEntity<UserEntity>());
+        }
+
+        public User FindUserWithIncomingLine(string recipientNumber)
+        {
+            // The join only requires the user's incoming line to exist; recipientNumber is not
+            // used, so this returns the first such user.
+            var query = from u in serviceContext.CreateQuery(CrmResource.UserEntity)
+                        join line in serviceContext.CreateQuery(CrmResource.SmsLine)
+                        on u[CrmResource.UserEntity_IncomingSmsLine] equals line[CrmResource.SmsLine_Id]
+                        select u;
+            // Returns null rather than throwing when no user has an incoming line.
+            var userEntity = query.FirstOrDefault();
+            if(userEntity == null)
+            {
+                return null;
+            }
+            return MapToUser(userEntity.ToEntity<UserEntity>());
+        }
+
+        public User GetCurrentUser()
+        {
+            // WhoAmI gives the id of the account the connection signed in with, which is then
+            // retrieved by id.
+            WhoAmIRequest request = new WhoAmIRequest();
+            WhoAmIResponse response = (WhoAmIResponse)serviceProxy.Execute(request);
+            var currentUser = serviceProxy.Retrieve(CrmResource.UserEntity, response.UserId ,new ColumnSet(CrmResource.UserEntity_FullName, CrmResource.UserEntity_UserName));
+            if(currentUser == null)
+            {
+                return null;
+            }
+            return MapToUser(currentUser.ToEntity<UserEntity>());
+        }
+
+        /// <summary>
+        /// Type is always the user entity name, so callers can tell users from other recipient
+        /// kinds.
+        /// </summary>
+        private User MapToUser(UserEntity userEntity)
+        {
+            return new User
+            {
+                Id = userEntity.Id.ToString(),
+                FullName = userEntity.FullName,
+                UserName = userEntity.UserName,
+                Type = CrmResource.UserEntity
+            };
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Lorvetro.smSys.WebService.Request
+{
+    public class CheckSmsStateRequest
+    {
+
+    }
+
+    public class CheckSmsStateResponse
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace Lorvetro.timeSys.Service.Helper
+{
+    public class CrmHelper
+    {
+        public CrmHelper()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using Lorvetro.timeSys.Service.Model;
+
+namespace Lorvetro.timeSys.Service.WebService
+{
+    [DataContract]
+    public class UpdateJobSchedule
+    {
+        [DataMember]
+        public Trigger Trigger { get; set; }
+    }
+
+}
