@@ -42,7 +42,7 @@ namespace Lorvetro.smSys.Core.Policy
             //Remove Prefix
             if (!string.IsNullOrEmpty(prefix) && phoneNumber.ToLower().StartsWith(prefix.ToLower()))
             {
-                phoneNumber = phoneNumber.Substring(prefix.Length - 1, (phoneNumber.Length - prefix.Length));
+                phoneNumber = phoneNumber.Substring(prefix.Length, (phoneNumber.Length - prefix.Length));
             }
 
             //Remove Country Code
