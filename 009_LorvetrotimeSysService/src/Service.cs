@@ -32,8 +32,9 @@ namespace Lorvetro.timeSys.Service
                     Console.WriteLine(exception);
                     CrmLogger.Error(exception, @"License ", new object[2]);
                 }
-                catch (Exception)
+                catch (Exception exception)
                 {
+                    Logger.Error(@"License " + exception);
                 }
                 await timeSysManager.Instance.Start();
                 Logger.Info("Scheduler Started");

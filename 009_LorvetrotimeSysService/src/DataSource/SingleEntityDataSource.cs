@@ -20,7 +20,7 @@ namespace Lorvetro.timeSys.Service.DataSource
                 string entityLogicalName = jobSchedule.GetAttributeValue<string>("lorvetro_entitylogicalname");
                 var singleEntityRepository = new CrmDataProvider(new Setting());
                 var entityRef = new EntityReference(entityLogicalName, entityId);
-                Entity entity = singleEntityRepository.GetEntityById(entityRef);
+                Entity entity = singleEntityRepository.GetEntityById(entityRef, null);
                 var entities = new List<Entity>();
                 entities.Add(entity);
                 Logger.Debug($"Get Single Entity From DataSource For Run Custom Action : Success ");

@@ -139,7 +139,7 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                     await scheduler.UnscheduleJob(itrigger.Key);
                 }
             }
-            catch (Exception exception)
+            catch (Exception exception) when (!(exception is JobExecutionException))
             {
                 Logger.Error("Exception Occurs In Job, In First Layer ,Error Messsage : \r\n" + exception);
             }

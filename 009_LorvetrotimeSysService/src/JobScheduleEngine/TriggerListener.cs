@@ -16,7 +16,7 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
     {
         private static readonly Logger Logger = LogManager.GetLogger("log");
 
-        public override string Name => "scheduler.example";
+        public override string Name => "lorvetro.ir";
 
         public override Task TriggerComplete(ITrigger trigger, IJobExecutionContext context, SchedulerInstruction triggerInstructionCode, CancellationToken cancellationToken = default)
         {

@@ -39,4 +39,23 @@ namespace Lorvetro.timeSys.Service.Crm.Repository
         PartiallyComplete = 100000008,
         Complete = 100000007
     }
+
+    /// <summary>
+    /// The job schedule's statuscode as Job reads it. Shared states take JobScheduleStatusReason's
+    /// codes (Active is Running, which the service sets when it starts a schedule); the others take
+    /// codes that JobScheduleStatusReason leaves free.
+    /// </summary>
+    public enum JobScheduleStatus
+    {
+        Active = JobScheduleStatusReason.Running,
+        Paused = JobScheduleStatusReason.Pause,
+        Draft = JobScheduleStatusReason.Draft,
+        Expired = 100000004,
+        ThreadMissing = 100000005,
+        ThreadInvalid = 100000009,
+        JobTimeLimitReached = 100000010,
+        InCompleted = JobScheduleStatusReason.PartiallyComplete,
+        Completed = JobScheduleStatusReason.Complete,
+        Cancelled = JobScheduleStatusReason.Canceled
+    }
 }

@@ -1,5 +1,6 @@
 using System.Management;
 using System.Net.NetworkInformation;
+using S2L2;
 
 
 namespace Lorvetro.timeSys.Service.Security.Hc
