@@ -1,3 +1,4 @@
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public class CFCallControlFeaturesClient : System.ServiceModel.ClientBase<CFCallControlFeatures>, CFCallControlFeatures {
@@ -119,4 +120,5 @@ public class CFCallControlFeaturesClient : System.ServiceModel.ClientBase<CFCall
         inValue.TransferedEvent = TransferedEvent;
         ((CFCallControlFeatures)(this)).CSTATransferredevent(inValue);
     }
+}
 }

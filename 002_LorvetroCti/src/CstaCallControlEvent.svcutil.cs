@@ -1,3 +1,5 @@
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
+#if CSTA_EVENT_OWN_ENUMS // DeviceIDSwitchingSubDomainCCIEType: built from Csta/SwitchingFunctionsService/Reference.6.cs
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
 [System.SerializableAttribute()]
@@ -22,6 +24,7 @@ public enum DeviceIDSwitchingSubDomainCCIEType {
     /// <remarks/>
     sip,
 }
+#endif
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
@@ -36,6 +39,7 @@ public enum ChargingInfoTypeOfChargingInfo {
     total,
 }
 
+#if CSTA_EVENT_OWN_ENUMS // DeviceIDBitRate and ConnectionInformationFlowDirection: built from Csta/SwitchingFunctionsService/Reference.6.cs
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
 [System.SerializableAttribute()]
@@ -67,6 +71,7 @@ public enum ConnectionInformationFlowDirection {
     /// <remarks/>
     none,
 }
+#endif
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -126,4 +131,5 @@ public interface CFCallControlFeatures {
     [System.ServiceModel.XmlSerializerFormatAttribute()]
     [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ExtendedDeviceID))]
     void CSTATransferredevent(CSTATransferredevent request);
+}
 }

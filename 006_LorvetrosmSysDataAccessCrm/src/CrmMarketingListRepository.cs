@@ -1,5 +1,5 @@
+using System.Linq;
 using Lorvetro.smSys.Core.Config;
-using Lorvetro.smSys.Core.Log;
 using Lorvetro.smSys.DataAccess.Crm.Model;
 using Lorvetro.smSys.DataAccess.Resources;
 using Microsoft.Xrm.Sdk;
@@ -22,6 +22,17 @@ namespace Lorvetro.smSys.DataAccess.Crm
         {
             // Only the requested columns are fetched, so any other typed properties stay unset.
             return base.GetEntityById(entityReference, columns).ToEntity<MarketingListEntity>();
+        }
+
+        /// <summary>
+        /// Returns the marketing lists attached to the campaign, all columns.
+        /// </summary>
+        public MarketingListEntity[] GetMarketingListOfCampaign(EntityReference campaignRef)
+        {
+            var query = new QueryExpression(CrmResource.MarketingList) { ColumnSet = new ColumnSet(true) };
+            var link = query.AddLink(CrmResource.MarketingListCampaign, CrmResource.MarketingList_Id, CrmResource.MarketingListCampaign_ListId, JoinOperator.Inner);
+            link.LinkCriteria.AddCondition(CrmResource.MarketingListCampaign_CampaignId, ConditionOperator.Equal, campaignRef.Id);
+            return GetMoreThan5000WithQueryExpression(query).Select(l => l.ToEntity<MarketingListEntity>()).ToArray();
         }
 
     }

@@ -27,7 +27,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
             if (bulkSmsEntity.CampaignRef != null)
             {
                 var campaignRepos = new CrmCampaignRepository(settingManager);
-                List<MarketingListEntity> marketingList = campaignRepos.GetMarketingList(bulkSmsEntity.CampaignRef);
+                var marketingList = campaignRepos.GetMarketingList(bulkSmsEntity.CampaignRef);
                 foreach (var list in marketingList)
                 {
                     var recipientSource = MapToRecipientSource(list);
@@ -50,7 +50,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
             return new RecipientSource
             {
                 Id = marketingList.Id.ToString(), 
-                Type = marketingList.Type, 
+                Type = (RecipientSourceType)marketingList.Type, 
                 Query = marketingList.Query,
                 MemberType = GetMemberType(marketingList.MemberType)
 

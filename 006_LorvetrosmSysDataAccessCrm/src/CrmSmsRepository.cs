@@ -171,11 +171,11 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
         public List<Sms> GetSmsInSentToSmSysState()
         {
-            return GetSmsWithState(SmsState.SentToSMSystem);
+            return GetSmsWithState(SmsState.SendToSmSys);
         }
         public List<Sms> GetSmsInRetrySendToSmSysState()
         {
-            return GetSmsWithState(SmsState.RetrySendingToSMSystem);
+            return GetSmsWithState(SmsState.RetrySendToSmSys);
         }
 
         public List<Sms> TryGetSmsInSentToSmSysState()
@@ -186,7 +186,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
         public List<Sms> TryGetSmsInRetrySendToSmSysState()
         {
-            var results = GetSmsWithState(SmsState.RetrySendingToSMSystem);
+            var results = GetSmsWithState(SmsState.RetrySendToSmSys);
             return results;
         }
 
@@ -633,13 +633,13 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 case SmsState.Draft:
                     optionSetVal = SmsEntity.Status.Draft;
                     break;
-                case SmsState.SentToSMSystem:
+                case SmsState.SendToSmSys:
                     optionSetVal = SmsEntity.Status.SendToSmSys;
                     break;
-                case SmsState.RetrySendingToSMSystem:
+                case SmsState.RetrySendToSmSys:
                     optionSetVal = SmsEntity.Status.RetrySendToSmSys;
                     break;
-                case SmsState.SendToSMSystem:
+                case SmsState.Sending:
                     optionSetVal = SmsEntity.Status.Sending;
                     break;
                 case SmsState.Sent:
@@ -656,6 +656,21 @@ namespace Lorvetro.smSys.DataAccess.Crm
                     break;
                 case SmsState.Unknown:
                     optionSetVal = SmsEntity.Status.Unknown;
+                    break;
+                case SmsState.Ready:
+                    optionSetVal = SmsEntity.Status.Ready;
+                    break;
+                case SmsState.Regenerate:
+                    optionSetVal = SmsEntity.Status.Regenerate;
+                    break;
+                case SmsState.MaybeSent:
+                    optionSetVal = SmsEntity.Status.MaybeSent;
+                    break;
+                case SmsState.FailedSend:
+                    optionSetVal = SmsEntity.Status.FailedSend;
+                    break;
+                case SmsState.FailedCheck:
+                    optionSetVal = SmsEntity.Status.FailedCheck;
                     break;
             }
             return optionSetVal;

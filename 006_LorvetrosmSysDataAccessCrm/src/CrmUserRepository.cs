@@ -22,6 +22,37 @@ namespace Lorvetro.smSys.DataAccess.Crm
         {
         }
 
+        /// <summary>
+        /// Writes the user name only; CRM fills in the full name.
+        /// </summary>
+        public string Create(User entity)
+        {
+            var userEntity = new Entity(CrmResource.UserEntity);
+            userEntity[CrmResource.UserEntity_UserName] = entity.UserName;
+            return CreateEntity(userEntity);
+        }
+
+        public void Update(User entity)
+        {
+            var userEntity = new Entity(CrmResource.UserEntity) { Id = new Guid(entity.Id) };
+            userEntity[CrmResource.UserEntity_UserName] = entity.UserName;
+            UpdateEntity(userEntity);
+        }
+
+        /// <summary>
+        /// Returns null when no user has that user name.
+        /// </summary>
+        public User GetUserByUserName(string userName)
+        {
+            var query = new QueryExpression(CrmResource.UserEntity)
+            {
+                ColumnSet = new ColumnSet(CrmResource.UserEntity_FullName, CrmResource.UserEntity_UserName)
+            };
+            query.Criteria.AddCondition(CrmResource.UserEntity_UserName, ConditionOperator.Equal, userName);
+            var userEntity = serviceProxy.RetrieveMultiple(query).Entities.FirstOrDefault();
+            return userEntity == null ? null : MapToUser(userEntity.ToEntity<UserEntity>());
+        }
+
         public User GetById(string id)
         {
             // new Guid throws on a null or malformed id; only full name and user name are fetched,

@@ -181,6 +181,54 @@ namespace BrariTia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(241)]
         public virtual extern bool DropCall(out int aErrorCode, [MarshalAs(UnmanagedType.BStr)] out string aErrorResult);
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnNewCallEventHandler OnNewCall;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnReconnectEventHandler OnReconnect;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnHCLSConnectEventHandler OnHCLSConnect;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnHCLSDisconnectEventHandler OnHCLSDisconnect;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnHCLSReconnectEventHandler OnHCLSReconnect;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnCallTerminatedEventHandler OnCallTerminated;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnCCConnectEventHandler OnCCConnect;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnSaveCallToClientProgressEventHandler OnSaveCallToClientProgress;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnCCDisconnectEventHandler OnCCDisconnect;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnAgentLoginEventHandler OnAgentLogin;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnAgentLogoutEventHandler OnAgentLogout;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnStartRestTimeEventHandler OnStartRestTime;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnStopRestTimeEventHandler OnStopRestTime;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnHCLSNewCallEventHandler OnHCLSNewCall;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnCallAnsweredEventHandler OnCallAnswered;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IBrariTiaerfaceEvents_OnActiveRestTimeEventHandler OnActiveRestTime;
     }
     
     /// <summary>

@@ -273,4 +273,66 @@ namespace BrariTia
 		void IBrariTiaerfaceEvents_OnStopRestTimeEventHandler(
 			[In] int aStopReason, 
 			[In] uint aDuration);
+	
+	/// <summary>
+	/// IBrariTiaerfaceEvents_OnNewCallEventHandler
+	/// </summary>
+	[ComVisible(false)]
+	public delegate 
+		void IBrariTiaerfaceEvents_OnNewCallEventHandler(
+			[In] [MarshalAs(UnmanagedType.BStr)] string CallID, 
+			[In] int HCLSCallID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CallerID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CallerIDName, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CalledID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CalledIDName, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CallData, 
+			[In] TCCCallZenvaLinState CallZenvaLinState, 
+			[In] TCallType CallType, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string RedirectingID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string RedirectingIDName, 
+			[In] bool IsTransfered);
+	
+	/// <summary>
+	/// IBrariTiaerfaceEvents_OnCallAnsweredEventHandler
+	/// </summary>
+	[ComVisible(false)]
+	public delegate 
+		void IBrariTiaerfaceEvents_OnCallAnsweredEventHandler(
+			[In] int CallID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CallerID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CallerIDName, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CalledID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CalledIDName, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string CallData, 
+			[In] TCCCallZenvaLinState CallZenvaLinState, 
+			[In] TCallType CallType, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string RedirectingID, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string RedirectingIDName, 
+			[In] bool IsTransfered);
+	
+	/// <summary>
+	/// IBrariTiaerfaceEvents_OnHCLSNewCallEventHandler
+	/// </summary>
+	[ComVisible(false)]
+	public delegate 
+		void IBrariTiaerfaceEvents_OnHCLSNewCallEventHandler(
+			[In] int callId, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string text1, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string text2, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string text3, 
+			[In] [MarshalAs(UnmanagedType.BStr)] string text4, 
+			[In] TCCCallZenvaLinState zenvaLinState);
+	
+	/// <summary>
+	/// IBrariTiaerfaceEvents_OnAgentLoginEventHandler
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void IBrariTiaerfaceEvents_OnAgentLoginEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string AgentID);
+	
+	/// <summary>
+	/// IBrariTiaerfaceEvents_OnAgentLogoutEventHandler
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void IBrariTiaerfaceEvents_OnAgentLogoutEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string AgentID);
 }

@@ -86,7 +86,7 @@ namespace Lorvetro.Cti.DataAccess.Helper
                         type = CallerType.Lead;
                         break;
                     case "systemuser":
-                        type = CallerType.SystemUser;
+                        type = CallerType.User;
                         break;
                     default:
                         type = CallerType.Contact;

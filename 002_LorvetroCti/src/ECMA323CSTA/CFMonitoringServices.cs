@@ -1,4 +1,4 @@
-namespace ECMA323CSTA {
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;
@@ -456,26 +456,26 @@ namespace ECMA323CSTA {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ECMA323CSTA.CSTAMonitorStopasoutputResponse ECMA323CSTA.CFMonitoringServices.CSTAMonitorStopasoutput(ECMA323CSTA.CSTAMonitorStopasoutputRequest request) {
+        CSTAMonitorStopasoutputResponse CFMonitoringServices.CSTAMonitorStopasoutput(CSTAMonitorStopasoutputRequest request) {
             return base.Channel.CSTAMonitorStopasoutput(request);
         }
         
-        public ECMA323CSTA.MonitorStopResponse CSTAMonitorStopasoutput(ECMA323CSTA.MonitorStop MonitorStop) {
-            ECMA323CSTA.CSTAMonitorStopasoutputRequest inValue = new ECMA323CSTA.CSTAMonitorStopasoutputRequest();
+        public MonitorStopResponse CSTAMonitorStopasoutput(MonitorStop MonitorStop) {
+            CSTAMonitorStopasoutputRequest inValue = new CSTAMonitorStopasoutputRequest();
             inValue.MonitorStop = MonitorStop;
-            ECMA323CSTA.CSTAMonitorStopasoutputResponse retVal = ((ECMA323CSTA.CFMonitoringServices)(this)).CSTAMonitorStopasoutput(inValue);
+            CSTAMonitorStopasoutputResponse retVal = ((CFMonitoringServices)(this)).CSTAMonitorStopasoutput(inValue);
             return retVal.MonitorStopResponse;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        void ECMA323CSTA.CFMonitoringServices.CSTAMonitorInfo(ECMA323CSTA.CSTAMonitorInfo request) {
+        void CFMonitoringServices.CSTAMonitorInfo(CSTAMonitorInfo request) {
             base.Channel.CSTAMonitorInfo(request);
         }
         
-        public void CSTAMonitorInfo(ECMA323CSTA.MonitorInfo MonitorInfo) {
-            ECMA323CSTA.CSTAMonitorInfo inValue = new ECMA323CSTA.CSTAMonitorInfo();
+        public void CSTAMonitorInfo(MonitorInfo MonitorInfo) {
+            CSTAMonitorInfo inValue = new CSTAMonitorInfo();
             inValue.MonitorInfo = MonitorInfo;
-            ((ECMA323CSTA.CFMonitoringServices)(this)).CSTAMonitorInfo(inValue);
+            ((CFMonitoringServices)(this)).CSTAMonitorInfo(inValue);
         }
     }
     

@@ -1,4 +1,4 @@
-namespace Ecma323 {
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
     using System.Xml.Serialization;
     
     

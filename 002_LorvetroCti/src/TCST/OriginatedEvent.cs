@@ -1,4 +1,4 @@
-namespace TCST {
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
     using System.Xml.Serialization;
     
     

@@ -117,7 +117,7 @@ namespace Lorvetro.Cti.Server.Manager
                     Client client = this.ClientManager.FindClientsByExtension(dialingExt.Number);
                     if (client != null)
                     {
-                        CallSession newSession = new OutgoingCallSession(client, this.RepositoryFactory)
+                        OutgoingCallSession newSession = new OutgoingCallSession(client, this.RepositoryFactory)
                         {
                             CallId = string.Empty,
                             ContactId = contactId,

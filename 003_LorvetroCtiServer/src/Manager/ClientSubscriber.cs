@@ -130,13 +130,16 @@ namespace Lorvetro.Cti.Server.Manager
                         if (item.Value.Equals(callback))
                         {
                             userName = item.Key;
-                            clientChannelDictionary.TryRemove(userName, out callback);
+                            // Counted only when this handler removes the client: UnregisterClient and
+                            // RemoveClient have already counted the ones they removed.
+                            if (clientChannelDictionary.TryRemove(userName, out callback))
+                            {
+                                new LicenseManager(repositoryFactory).ClientRemoved();
+                            }
                             ((IContextChannel)callback).Faulted -= new EventHandler(Channel_Faulted);
                             ((IContextChannel)callback).Closed -= new EventHandler(Channel_Faulted);
                         }
                     }
-                    var licenseManager = new LicenseManager(repositoryFactory);
-                    licenseManager.ClientRemoved();
                     logger.Debug("Channel Faulted : {0}", userName);
                 }
             }
@@ -160,9 +163,11 @@ namespace Lorvetro.Cti.Server.Manager
         public void RemoveClient(string userName)
         {
             IClientCallback temp = null;
-            clientChannelDictionary.TryRemove(userName, out temp);
-            var licenseManager = new LicenseManager(repositoryFactory);
-            licenseManager.ClientRemoved();
+            if (clientChannelDictionary.TryRemove(userName, out temp))
+            {
+                var licenseManager = new LicenseManager(repositoryFactory);
+                licenseManager.ClientRemoved();
+            }
         }
 
         public void Restart()

@@ -10,7 +10,6 @@ using Lorvetro.Cti.Core.Manager;
 using NLog;
 using System.Diagnostics;
 using Lorvetro.Cti.Core.DataAccess;
-using Lorvetro.Cti.Server.Core;
 
 namespace Lorvetro.Cti.Server.Manager
 {

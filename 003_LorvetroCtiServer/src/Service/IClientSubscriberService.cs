@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using Lorvetro.Cti.Core.Log;
 using Lorvetro.Cti.Core.Manager;
 using Lorvetro.Cti.Server.Service.Model;
 

@@ -1,4 +1,4 @@
-namespace Lorvetro.CtiClient.Core.Model
+namespace Lorvetro.Cti.Core.Model
 {
     /// <summary>
     /// Enum names are serialized and may be compared as text, as with contactType strings

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 using Lorvetro.CtiClient.Core.Model;
 
-namespace Lorvetro.CtiClient.Core.Model
+namespace Lorvetro.Cti.Core.Model
 {
     /// <summary>
     /// The contract namespace and name, not the CLR ones, decide whether serialized contacts match

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Lorvetro.CtiClient.Core.Model
+namespace Lorvetro.Cti.Core.Model
 {
     /// <summary>
     /// Base contract for Contact and PhoneCall; its members are serialized along with theirs.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-namespace Lorvetro.CtiClient.Core.Model
+namespace Lorvetro.Cti.Core.Model
 {
     /// <summary>
     /// No Name is given, so the contract name is the class name and renaming the class changes it.

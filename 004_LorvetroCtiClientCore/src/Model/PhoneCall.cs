@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Lorvetro.CtiClient.Core.Model
+namespace Lorvetro.Cti.Core.Model
 {
     /// <summary>
     /// Shares the contract namespace used by Contact and Entity; changing it on one side only stops
@@ -45,6 +45,12 @@ namespace Lorvetro.CtiClient.Core.Model
         public String CreateNewLeadUrl { get; set; }
         [DataMember]
         public String CreateNewCaseUrl { get; set; }   
+        [DataMember]
+        public Extension Extension { get; set; }
+        [DataMember]
+        public TelephoneLine TelephoneLine { get; set; }
+        [DataMember]
+        public DisconnectReason DisconnectReason { get; set; }
         
         /// <summary>
         /// Derived from Direction and has no DataMember, so it is never serialized.
@@ -62,11 +68,18 @@ namespace Lorvetro.CtiClient.Core.Model
     /// </summary>
     public enum CallState
     {
-        Offered, Connected, Disconnected
+        Offered, Connected, Disconnected,
+        // The server's call sessions: a new session (CallStarted) is the Idle state both state
+        // machines begin in, and the end states they set (Destroyed for incoming calls, Unknown
+        // for outgoing ones) are the CallFinished that ends the session loop.
+        Idle, CallStarted = Idle,
+        Dialing,
+        CallFinished, Destroyed = CallFinished, Unknown = CallFinished,
+        TimeOut
     }
 
     public enum CallDirection
     {
-        Incoming, Outgoing
+        Incoming, Outgoing, Unknown
     }
 }

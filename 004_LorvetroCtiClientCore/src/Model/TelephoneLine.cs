@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Lorvetro.CtiClient.Core.Model
+namespace Lorvetro.Cti.Core.Model
 {
      /// <summary>
      /// Id is a Guid while other model ids are strings, so lookups by line need the Guid form.
@@ -29,5 +29,14 @@ namespace Lorvetro.CtiClient.Core.Model
         /// </summary>
         [DataMember]
         public String DialingPrefix { get; set; }
+
+        /// <summary>
+        /// How long an outgoing call waits after connecting before the desktop is told of it.
+        /// </summary>
+        [DataMember]
+        public int ConnectDelayInMillisecond { get; set; }
+
+        [DataMember]
+        public TelephoneLineGroup Group { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Lorvetro.CtiClient.Core.Model;
+using Lorvetro.Cti.Core.Model;
 
 namespace Lorvetro.CtiClient.Core.Pbx
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using Lorvetro.CtiClient.Core.Model;
+using Lorvetro.Cti.Core.Model;
 
 namespace Lorvetro.CtiClient.Core.Pbx
 {

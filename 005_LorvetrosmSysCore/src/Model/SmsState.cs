@@ -18,5 +18,13 @@ namespace Lorvetro.smSys.Core.Model
         Failed = 276160011,
         Received = 276160012,
         Unknown = 276160013,
+        /// <summary>
+        /// Codes after Unknown, for the states the pipelines and managers also use.
+        /// </summary>
+        Ready = 276160014,
+        Regenerate = 276160015,
+        MaybeSent = 276160016,
+        FailedSend = 276160017,
+        FailedCheck = 276160018,
     }
 }

@@ -12,7 +12,7 @@ namespace Lorvetro.smSys.DataAccess.Crm.Model
     /// Early-bound wrapper over a CRM record. The EntityLogicalName attribute lets ToEntity and
     /// query providers map records of the Sms logical name to this type.
     /// </summary>
-    [EntityLogicalName(CrmResource.Sms)]
+    [EntityLogicalName("lorvetro_sms")]
     class SmsEntity : Entity
     {
         /// <summary>
@@ -298,7 +298,7 @@ namespace Lorvetro.smSys.DataAccess.Crm.Model
 
         /// <summary>
         /// Status reason codes. Draft (1) and Delivered (2) are small codes, while the others are
-        /// in the 276160007 to 276160013 range; compare by Value. Received (276160012) sits below
+        /// in the 276160007 to 276160018 range; compare by Value. Received (276160012) sits below
         /// Unknown (276160013), so the declaration order does not follow the codes.
         /// </summary>
         public class Status
@@ -346,6 +346,31 @@ namespace Lorvetro.smSys.DataAccess.Crm.Model
             public static OptionSetValue Received
             {
                 get { return new OptionSetValue(276160012); }
+            }
+
+            public static OptionSetValue Ready
+            {
+                get { return new OptionSetValue(276160014); }
+            }
+
+            public static OptionSetValue Regenerate
+            {
+                get { return new OptionSetValue(276160015); }
+            }
+
+            public static OptionSetValue MaybeSent
+            {
+                get { return new OptionSetValue(276160016); }
+            }
+
+            public static OptionSetValue FailedSend
+            {
+                get { return new OptionSetValue(276160017); }
+            }
+
+            public static OptionSetValue FailedCheck
+            {
+                get { return new OptionSetValue(276160018); }
             }
         }
     }

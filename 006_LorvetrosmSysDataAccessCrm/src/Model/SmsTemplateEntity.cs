@@ -9,7 +9,7 @@ namespace Lorvetro.smSys.DataAccess.Crm.Model
 	/// Early-bound wrapper for template records. It has no constructor that sets the logical name,
 	/// so a new instance starts with none until one is set before it is saved.
 	/// </summary>
-	[EntityLogicalName(CrmResource.SmsTemplate)]
+	[EntityLogicalName("lorvetro_smstemplate")]
 	class SmsTemplateEntity : Entity
 	{
 		/// <summary>

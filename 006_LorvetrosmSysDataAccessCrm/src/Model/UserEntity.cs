@@ -8,7 +8,7 @@ namespace Lorvetro.smSys.DataAccess.Crm.Model
 	/// Early-bound wrapper for user records. Like the template type, a new instance has no logical
 	/// name set by a constructor.
 	/// </summary>
-	[EntityLogicalName(CrmResource.UserEntity)]
+	[EntityLogicalName("systemuser")]
 	class UserEntity : Entity
 	{
 		/// <summary>

@@ -146,7 +146,7 @@ namespace Lorvetro.smSys.Service
             {
                 // Stop errors are logged at Info level, and Stop still returns true so the host
                 // finishes shutting down.
-                Logger.Info("Error: smSys Service Stopping\r\n{0}", ex);
+                Logger.Info(string.Format("Error: smSys Service Stopping\r\n{0}", ex));
             }
             finally
             {

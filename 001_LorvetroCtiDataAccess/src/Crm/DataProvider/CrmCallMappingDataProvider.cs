@@ -4,6 +4,7 @@ using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.DataAccess.Crm.Model;
 using Lorvetro.Cti.DataAccess.Crm.Resource;
 using Microsoft.Xrm.Sdk;
+using Entity = Microsoft.Xrm.Sdk.Entity;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Microsoft.Xrm.Sdk;
+using Entity = Microsoft.Xrm.Sdk.Entity;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Query;
 
@@ -103,6 +104,33 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
                 }
             }
             return numbers;
+        }
+
+        /// <summary>
+        /// Finds the contacts whose field named by the call setting's search field holds the value
+        /// (a number the caller keyed in). Empty when the setting names no field.
+        /// </summary>
+        public List<Contact> GetCallerBySearchField(string searchValue)
+        {
+            var setting = serviceProxy.RetrieveMultiple(new QueryExpression(CrmResource.callSysSetting)
+            {
+                ColumnSet = new ColumnSet(CrmResource.callSysSetting_SearchFieldName),
+                Criteria = { Conditions = { new ConditionExpression(CrmResource.callSysSetting_Name, ConditionOperator.Equal, Setting.SettingName) } }
+            }).Entities.FirstOrDefault();
+            var searchField = setting?.GetAttributeValue<string>(CrmResource.callSysSetting_SearchFieldName);
+            if (string.IsNullOrEmpty(searchField) || string.IsNullOrEmpty(searchValue))
+            {
+                return new List<Contact>();
+            }
+
+            var contactParameter = ContactQueryPolicy.GetContactEntityQueryParameter();
+            var query = new QueryExpression(contactParameter.EntityName)
+            {
+                ColumnSet = new ColumnSet(contactParameter.ResultFields.Values.ToArray()),
+                Criteria = { Conditions = { new ConditionExpression(searchField, ConditionOperator.Equal, searchValue),
+                                            new ConditionExpression("statecode", ConditionOperator.Equal, (int)EntityState.Active) } }
+            };
+            return ConvertToContact(serviceProxy.RetrieveMultiple(query).Entities.ToList(), contactParameter);
         }
         #endregion
 

@@ -5,7 +5,6 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Query;
 using System.ServiceModel;
 using System.ServiceModel.Security;
-using Lorvetro.Cti.Core.Logging;
 namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
 {
     /// <summary>

@@ -2,11 +2,11 @@ using Lorvetro.Cti.Core.Config;
 using Lorvetro.Cti.Core.DataAccess;
 using Lorvetro.Cti.Core.Helper;
 using Lorvetro.Cti.Core.Model;
-using Lorvetro.Cti.DataAccess.Adpter;
 using Lorvetro.Cti.DataAccess.Crm.Model;
 using Lorvetro.Cti.DataAccess.Crm.Resource;
 using Lorvetro.Cti.DataAccess.Helper;
 using Microsoft.Xrm.Sdk;
+using Entity = Microsoft.Xrm.Sdk.Entity;
 using Microsoft.Xrm.Sdk.Query;
 using System;
 using System.Collections.Generic;
@@ -228,7 +228,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
                     PartyId = new EntityReference(name, new Guid(callerType.Id))
                 };
 
-                if (call.Direction == CallDirection.Incomming)
+                if (call.Direction == CallDirection.Incoming)
                 {
                     phoneCall.From = new List<ActivityParty>() { callerActivityParty };
                     fromStr = callerType.FullName;
@@ -243,7 +243,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
             {
                 // With no known caller record, the raw number goes into the subject in place of a
                 // name.
-                if (call.Direction == CallDirection.Incomming)
+                if (call.Direction == CallDirection.Incoming)
                 {
                     fromStr = call.CallerId;
                 }
@@ -257,7 +257,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
             {
                 PartyId = new EntityReference("systemuser", new Guid(Context.User.Id))
             };
-            if (call.Direction == CallDirection.Incomming)
+            if (call.Direction == CallDirection.Incoming)
             {
                 phoneCall.To = new List<ActivityParty>() { senderActivityParty };
                 toStr = Context.User.FullName;
@@ -305,7 +305,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
 
             switch (call.Direction)
             {
-                case CallDirection.Incomming:
+                case CallDirection.Incoming:
                     if (call.IsMissedCall)
                     {
                         phoneCallType = new OptionSetValue((int)PhoneCallType.Missed);

@@ -3,6 +3,7 @@ using Lorvetro.Cti.Core.DataAccess;
 using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.DataAccess.Crm.Resource;
 using Microsoft.Xrm.Sdk;
+using Entity = Microsoft.Xrm.Sdk.Entity;
 using Microsoft.Xrm.Sdk.Query;
 using System;
 
@@ -58,7 +59,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
                 IsDefault = lineEntity.GetAttributeValue<bool>(CrmResource.TelephoneLine_IsDefault),
                 ShowToUser = lineEntity.GetAttributeValue<bool>(CrmResource.TelephoneLine_ShowToUser),
                 DialingPrefix = lineEntity.GetAttributeValue<string>(CrmResource.TelephoneLine_DialingPrefix),
-                ConnectDelay = lineEntity.GetAttributeValue<int>(CrmResource.TelephoneLine_ConnectDelay)
+                ConnectDelayInMillisecond = lineEntity.GetAttributeValue<int>(CrmResource.TelephoneLine_ConnectDelay)
             };
 
             var lineGroup = lineEntity.GetAttributeValue<EntityReference>(CrmResource.TelephoneLine_Group);

@@ -4,6 +4,7 @@ using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.DataAccess.Crm.Resource;
 using Lorvetro.Cti.DataAccess.Helper;
 using Microsoft.Xrm.Sdk;
+using Entity = Microsoft.Xrm.Sdk.Entity;
 using Microsoft.Xrm.Sdk.Query;
 using System.Linq;
 
@@ -68,7 +69,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
             filter.Conditions.Add(new ConditionExpression(CrmResource.User_UserName, ConditionOperator.Like, userName));
 
             query.Criteria.Filters.Add(filter);
-            query.ColumnSet.AddColumns(CrmResource.User_Id, CrmResource.User_UserName);
+            query.ColumnSet.AddColumns(CrmResource.User_Id, CrmResource.User_UserName, CrmResource.User_DialingExtension);
 
             return query;
         }

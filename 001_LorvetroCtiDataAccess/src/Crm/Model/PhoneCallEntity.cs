@@ -1,3 +1,6 @@
+// EnableProxyTypes looks for this attribute to turn retrieved phonecall records into PhoneCallEntity.
+[assembly: Microsoft.Xrm.Sdk.Client.ProxyTypesAssembly]
+
 namespace Lorvetro.Cti.DataAccess.Crm.Model
 {
     using System;

@@ -2,6 +2,7 @@ using System;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using System.ServiceModel.Description;
+using Lorvetro.smSys.DataAccess.Crm.Proxy;
 
 namespace Lorvetro.Cti.DataAccess.Crm.Proxy
 {

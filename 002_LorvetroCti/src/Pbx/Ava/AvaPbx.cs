@@ -107,7 +107,7 @@ namespace Lorvetro.Cti.Pbx.Ava
             foreach (var extension in extensions)
             {
                 var device = new DeviceID { Value = extension};
-                var request = new MonitorStart { monitorObject = new MonitorObject { Item = device }, monitorType = MonitorType.device};
+                var request = new MonitorStart { monitorObject = new MonitorObject { Item = device }, monitorType = MonitorType.device, monitorTypeSpecified = true};
                 var response = client.CSTAMonitorStart(request);
                 // When the response is null, the extension is never recorded. It is then not
                 // re-monitored after a session restart.
@@ -126,7 +126,7 @@ namespace Lorvetro.Cti.Pbx.Ava
         {
             var client = CstaClientFactory.CreateMonitoringServicesClient();
             var device = new DeviceID { Value = extension };
-            var request = new MonitorStart { monitorObject = new MonitorObject { Item = device }, monitorType = MonitorType.device };
+            var request = new MonitorStart { monitorObject = new MonitorObject { Item = device }, monitorType = MonitorType.device, monitorTypeSpecified = true };
             var response = client.CSTAMonitorStart(request);
             if (response != null)
             {
@@ -144,6 +144,8 @@ namespace Lorvetro.Cti.Pbx.Ava
                 MonitorStop monitorStop = new MonitorStop() { monitorCrossRefID = monitorIdExtension[extension] };
                 client.CSTAMonitorStopasinput(monitorStop);
                 logger.Info("Ava Adaptor -> Stop Monitor Extension:{0} MonitorId:{1}", extension, monitorIdExtension[extension]);
+                // A closed line is no longer re-monitored by the watchdog after a session restart.
+                monitorIdExtension.TryRemove(extension, out _);
             }
         }
 

@@ -1,4 +1,4 @@
-namespace Lorvetro.Cti.Pbx.Csta {
+namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
     using System.Xml.Serialization;
     
     

@@ -34,8 +34,8 @@ namespace Lorvetro.Cti.Pbx.Mitai
                         CallId = incomingEventArg.CallId,
                         CallerId = incomingEventArg.CallerId,
                         Extension = incomingEventArg.Extension,
-                        Type = EventType.INCOMING,
-                        Direction = CallDirection.CALL_IN
+                        Type = EventType.IncomingCall,
+                        Direction = CallDirection.Incoming
                     };
                     CallEventHandler.RegisterCallEvent(callEvent);
                 }
@@ -66,8 +66,8 @@ namespace Lorvetro.Cti.Pbx.Mitai
                         CallerId = outgoingEventArg.CallerId,
                         CalledId = outgoingEventArg.CalledId,
                         Extension = outgoingEventArg.Extension,
-                        Type = EventType.OUTGOING,
-                        Direction = CallDirection.CALL_OUT
+                        Type = EventType.OutgoingCall,
+                        Direction = CallDirection.Outgoing
 
                     };
                     CallEventHandler.RegisterCallEvent(callEvent);
@@ -95,8 +95,8 @@ namespace Lorvetro.Cti.Pbx.Mitai
                     {
                         CallId = connectedEventArg.CallId,
                         Extension = connectedEventArg.Extension,
-                        Type = EventType.CONNECTED,
-                        Direction = CallDirection.DIRECTIONLESS
+                        Type = EventType.Connected,
+                        Direction = CallDirection.Unknown
 
                     };
                     CallEventHandler.RegisterCallEvent(callEvent);
@@ -123,9 +123,9 @@ namespace Lorvetro.Cti.Pbx.Mitai
                         
                         Extension = disconnectedEventArg.Extension,
                         
-                        Type = EventType.DISCONNECTED,
-                        Direction = CallDirection.DIRECTIONLESS,
-                        Reason = DisconnectReason.PEER_DISCONNECTED
+                        Type = EventType.Disconnected,
+                        Direction = CallDirection.Unknown,
+                        Reason = DisconnectReason.Normal
                     };
                     CallEventHandler.RegisterCallEvent(callEvent);
                 }

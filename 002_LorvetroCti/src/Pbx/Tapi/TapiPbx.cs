@@ -48,7 +48,7 @@ namespace Lorvetro.Cti.Pbx.Tapi
                 && args.Call.Direction == TapiCallDirection.Outgoing)
             {
                 CallEvent e = CreateOutgoingCallEvent<CallEvent>(args);
-                e.Type = EventType.CallInfo;
+                e.Type = EventType.Info;
                 CallEventHandler.RegisterCallEvent(e);
                 string info = string.Format(@"Tapi CallInfo Event:
 Extension:{0} TapiCallId:{1} CallId:{2} CallerId:{3} CalledId:{4}
@@ -231,10 +231,10 @@ args?.Call?.Reason);
                     deviceState.State = LineState.Ready;
                     break;
                 case TapiLineDeviceState.Disconnected:
-                    deviceState.State = LineState.Busy;
+                    deviceState.State = LineState.OffLine;
                     break;
                 case TapiLineDeviceState.InService:
-                    deviceState.State = LineState.OffLine;
+                    deviceState.State = LineState.Ready;
                     break;
                 // A closed device is treated the same way as out of service: it is queued for
                 // reopening.
@@ -248,6 +248,7 @@ args?.Call?.Reason);
                     deviceState.State = LineState.Unknown;
                     break;
             }
+            logger.Debug("Line {0} device state {1}: {2}", ext, args.LineDeviceState, deviceState.State);
         }
 
         private void TapiApp_LineClosed(object sender, TapiEventArgs args)
@@ -514,7 +515,7 @@ args?.Call?.Reason);
             while (isCancelled == false)
             {
                 var cont = true;
-                // If any open attempt failed, the pass repeats at once with no sleep. It keeps
+                // If any open attempt failed, the pass repeats after a 500 ms pause. It keeps
                 // doing so until every queued line opens or cancellation is requested.
                 while ((isCancelled == false) & (cont == true))
                 {
@@ -559,6 +560,10 @@ args?.Call?.Reason);
                             logger.Error("Could not find line {0}", extension);
                         }
                     }
+                    if (cont)
+                    {
+                        Thread.Sleep(500);
+                    }
                 }
 
                 if (isCancelled == false)
@@ -571,7 +576,9 @@ args?.Call?.Reason);
         }
         
         /// <summary>
-        /// Maps the provider disconnect mode one to one. Any mode not listed becomes Unknown.
+        /// Maps the provider disconnect mode onto the reasons the call sessions and CRM know: a
+        /// cleared call is Normal, a busy or rejected one Busy, one with no dial tone or no answer
+        /// NoDial. Errors and any mode not listed become Unknown.
         /// </summary>
         private DisconnectReason GetDisconnectReason(TapiEventArgs args)
         {
@@ -579,34 +586,34 @@ args?.Call?.Reason);
             switch (args.Call.DisconnectMode)
             {
                 case TapiDisconnectMode.Completed:
-                    reason = DisconnectReason.Completed;
+                    reason = DisconnectReason.Normal;
                     break;
                 case TapiDisconnectMode.Dial:
-                    reason = DisconnectReason.Dial;
+                    reason = DisconnectReason.NoDial;
                     break;
                 case TapiDisconnectMode.Error:
-                    reason = DisconnectReason.Error;
+                    reason = DisconnectReason.Unknown;
                     break;
                 case TapiDisconnectMode.InternalError:
-                    reason = DisconnectReason.InternalError;
+                    reason = DisconnectReason.Unknown;
                     break;
                 case TapiDisconnectMode.Letter:
-                    reason = DisconnectReason.Letter;
+                    reason = DisconnectReason.Unknown;
                     break;
                 case TapiDisconnectMode.NoAnswer:
-                    reason = DisconnectReason.NoAnswer;
+                    reason = DisconnectReason.NoDial;
                     break;
                 case TapiDisconnectMode.NoAnswerTimeout:
-                    reason = DisconnectReason.NoAnswerTimeout;
+                    reason = DisconnectReason.NoDial;
                     break;
                 case TapiDisconnectMode.NormalClearing:
-                    reason = DisconnectReason.NormalClearing;
+                    reason = DisconnectReason.Normal;
                     break;
                 case TapiDisconnectMode.Reject:
-                    reason = DisconnectReason.Reject;
+                    reason = DisconnectReason.Busy;
                     break;
                 case TapiDisconnectMode.TargetBusy:
-                    reason = DisconnectReason.TargetBusy;
+                    reason = DisconnectReason.Busy;
                     break;
                 case TapiDisconnectMode.Unknown:
                     reason = DisconnectReason.Unknown;

@@ -189,7 +189,7 @@ namespace Lorvetro.smSys.Core.Manager
                                 // Id.
                                 var smsId = smsRepository.Create(incomingSms);
                                 incomingSms.Id = smsId;
-                                smsRepository.SetState(incomingSms, SmsState.Receive);
+                                smsRepository.SetState(incomingSms, SmsState.Received);
 
                                 completedSms.Add(incomingSms);
                             }

@@ -29,7 +29,7 @@ namespace Lorvetro.smSys.Service.Provider
 
         public virtual void Start()
         {
-            if (provider.ReceivedType == ProviderReceiveType.PollingBased)
+            if (provider.ReceivedType == ProviderReceiveType.Polling)
             {
                 PollingReceivedSmsTask();
             }

@@ -49,7 +49,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                     CalledId = calledId,
                     Extension = calledId,
                     Direction = CallDirection.Incoming,
-                    Type = EventType.Incoming,
+                    Type = EventType.IncomingCall,
                 };
                 CallEventHandler.RegisterCallEvent(deliveredEvent);
                 logger.Debug("Ava Delivered Event -> Extension:{0} CallId:{1} CallerId:{2} MonitorId:{3}", deliveredEvent.Extension, deliveredEvent.CallId,
@@ -137,7 +137,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                 string callId = request.FailedEvent.failedConnection.Items[0].ToString();
                 string callerId = ((DeviceID)request.FailedEvent.callingDevice.Item).Value;
                 string calledId = ((DeviceID)request.FailedEvent.calledDevice.Item).Value;
-                var establishedEvent = new CallEvent
+                var establishedEvent = new DisconnectCallEvent
                 {
                     CallId = callId,
                     CallerId = callerId,

@@ -414,7 +414,7 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
                 phoneNumber = GetPhoneNumber(events.device);
                 string result = GetCallStateName(state).ToString();
 
-                if (lineMonitorList.Values.Contains(h_MonitorObj) && hMonitorObject != IntPtr.Zero)
+                if (lineMonitorList.Values.Contains(h_MonitorObj) && h_MonitorObj != IntPtr.Zero)
                 {
                     Extension = lineMonitorList.FirstOrDefault(x => x.Value == h_MonitorObj).Key;
                 }
@@ -881,7 +881,7 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
         {
             // The PBX address is passed as a char array and the adapter address as a string. The
             // list of parameters ends with null.
-            return SXOpenPBX(SX_PBX_HANDLE_PTR, ref hPbxObject, SX_PBX_IPADDRESS, PBX_IpAddress.ToCharArray(), SX_ADAPTER_IPADDRESS, Network_IpAddress, SX_COMMS_ERROR_PROC, mycallback, SX_COMPACT_MESSAGING_PBX, SX_KEEPALIVE_INTERVAL, KeepAliveInterval, null);
+            return SXOpenPBX(SX_PBX_HANDLE_PTR, ref hPbxObject, SX_PBX_IPADDRESS, PBX_IpAddress.ToCharArray(), SX_ADAPTER_IPADDRESS, Network_IpAddress, SX_COMMS_ERROR_PROC, mycallback, SX_COMPACT_MESSAGING_PBX, 1, SX_KEEPALIVE_INTERVAL, KeepAliveInterval, null);
         }
 
         public static int MonitorDN(ref IntPtr hMonitorobjp, IntPtr hPbxObject, string Dn)
@@ -903,12 +903,12 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
 
         public static int AnswerCall(IntPtr h_MonitorObj, ulong callId)
         {
-            return SXAnswerCall(SX_MONITOR_HANDLE, h_MonitorObj, SX_CALL_ID, callId);
+            return SXAnswerCall(SX_MONITOR_HANDLE, h_MonitorObj, SX_CALL_ID, callId, null);
         }
 
         public static int ClosePBX(IntPtr hPbxObject)
         {
-            return SXClosePBX(SX_PBX_HANDLE, hPbxObject, SX_EXIT, null);
+            return SXClosePBX(SX_PBX_HANDLE, hPbxObject, SX_EXIT, 0, null);
         }
 
         public static int Shutdown()

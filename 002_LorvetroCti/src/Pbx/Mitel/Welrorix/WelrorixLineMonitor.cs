@@ -103,15 +103,15 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
                 {
                     callEvent.Line = string.Empty;
                     callEvent.CalledId = calledId;
-                    callEvent.Direction = CallDirection.CALL_OUT;
-                    callEvent.Type = EventType.OUTGOING;
+                    callEvent.Direction = CallDirection.Outgoing;
+                    callEvent.Type = EventType.OutgoingCall;
                     callEventHandler.RegisterCallEvent(callEvent);
                     // The 200 ms wait is meant to let the handler process OUTGOING before
                     // CONNECTED arrives for the same call; it blocks the engine's event thread
                     // meanwhile.
                     Task.Delay(200).Wait();
                     CallEvent conectedEvent = callEvent.Clone();
-                    conectedEvent.Type = EventType.CONNECTED;
+                    conectedEvent.Type = EventType.Connected;
                     callEventHandler.RegisterCallEvent(conectedEvent);
                 }
                 else
@@ -119,8 +119,8 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
                     callEvent.CalledId = calledId;
                     // For incoming calls the called-party name is reported as the line.
                     callEvent.Line = calledIdName;
-                    callEvent.Direction = CallDirection.CALL_IN;
-                    callEvent.Type = EventType.INCOMING;
+                    callEvent.Direction = CallDirection.Incoming;
+                    callEvent.Type = EventType.IncomingCall;
                     callEventHandler.RegisterCallEvent(callEvent);
                 }
                 logger.Debug(msg);
@@ -149,8 +149,8 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
                     CalledId = extensionId,
                     Extension = extensionId,
                     Line = calledIdName,
-                    Direction = CallDirection.CALL_IN,
-                    Type = EventType.CONNECTED
+                    Direction = CallDirection.Incoming,
+                    Type = EventType.Connected
                 };
                 callEventHandler.RegisterCallEvent(callEvent);
                 logger.Debug(msg);
@@ -178,8 +178,8 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
                     CalledId = string.Empty,
                     Extension = extensionId,
                     Line = string.Empty,
-                    Type = EventType.DISCONNECTED,
-                    Direction = CallDirection.DIRECTIONLESS
+                    Type = EventType.Disconnected,
+                    Direction = CallDirection.Unknown
 
                 };
                 callEventHandler.RegisterCallEvent(callEvent);
@@ -195,7 +195,7 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         {
             int ErrorResult = -1;
             string ErrorStr = string.Empty;
-            var result = _melsalinCC.MakeCall(destAddress, ref ErrorResult, ref ErrorStr);
+            var result = _melsalinCC.MakeCall(destAddress, out ErrorResult, out ErrorStr);
             if (!result)
             {
                 logger.Error("Error Welrorix MakeCall: Extension: {0} To: {1} \r\n{2}", extensionNo, destAddress, ErrorStr);
@@ -209,7 +209,7 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
             logger.Debug("Welrorix, Answer Call -> Extension: {0} AgentId: {1}", extensionNo, agentId);
             var ErrorResult = -1;
             var ErrorStr = string.Empty;
-            var result = _melsalinCC.Answer(ref ErrorResult, ref ErrorStr);
+            var result = _melsalinCC.Answer(out ErrorResult, out ErrorStr);
             if (!result)
             {
                 logger.Error("Error Welrorix Answer Call: Extension: {0} \r\n{1}", extensionNo, ErrorStr);
@@ -226,7 +226,7 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         {
             int ErrorResult = -1;
             string ErrorStr = string.Empty;
-            var result = _melsalinCC.DropCall(ref ErrorResult, ref ErrorStr);
+            var result = _melsalinCC.DropCall(out ErrorResult, out ErrorStr);
             if (!result)
             {
                 logger.Error("Error Welrorix DropCall: Extension: {0} \r\n{1}", extensionNo, ErrorStr);
@@ -244,8 +244,8 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         public bool Login(string agentIdToLogin, string station, string password, string groupId, int loginType, out string message)
         {
             string loginId = "";
-            TCCIResult loginResult= _melsalinCC.LoginToCC(agentIdToLogin, station, password, groupId, "callSys", (TCCLoginType)loginType, ref loginId);
-            if (loginResult == TCCIResult.enCCOK)
+            TCCIResult loginResult= _melsalinCC.LoginToCC(agentIdToLogin, station, password, groupId, "callSys", (TCCLoginType)loginType, out loginId);
+            if (loginResult == TCCIResult.ccrSuccessfully)
             {
                 // On success the stored agent id becomes the requested one, so a station-only
                 // login clears it.
@@ -272,7 +272,7 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
                 logger.Info("Welrorix, Logout-> Extension: {0} AgentId:{1}\r\n{2}", extensionNo, agentId, message);
                 return result;
             }
-            return TCCIResult.enNotLogedInToCC;
+            return TCCIResult.ccrAlreadyLogout;
         }
 
         public string Transfer(string agentId)
@@ -302,19 +302,19 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         public bool TransferToIVR(string IVRTree, string DTMF, out string errorResult)
         {
             int out_ErrorResult = 0;
-            return _melsalinCC.TransferToIVR(IVRTree, DTMF, ref out_ErrorResult, out errorResult);
+            return _melsalinCC.TransferToIVR(IVRTree, DTMF, out out_ErrorResult, out errorResult);
         }
 
         public void KeepSessionAlive()
         {
-            // Reading this property makes a round trip to the engine; the value is unused and only
-            // the call matters.
-            var loged = _melsalinCC.IsLogedInToCC;
+            // The login state kept by OnAgentLogin and OnAgentLogout; the component's interface has
+            // no login query to ask instead.
+            var loged = IsLoggedIn;
         }
 
         public void Dispose()
         {
-            if (_melsalinCC != null)
+            if (_melsalinCC != null && Marshal.IsComObject(_melsalinCC))
             {
                 Marshal.ReleaseComObject(_melsalinCC);
                 // Suppressing finalization here stops the finalizer from releasing the COM object

@@ -158,10 +158,8 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                         if (failedSendList.TryPeek(out smsBatch))
                         {
                             Setting setting = context.SettingManager.GetSettings<Setting>(smsBatch.Line.SettingId);
-                            // The left side is in ticks, 10,000 per millisecond, but the setting
-                            // is compared as milliseconds. A value of 60000 waits about 6 ms, not
-                            // 60 s.
-                            if ((DateTime.Now.Ticks - smsBatch.RetryTimeStamp) >= setting.IntervalSetting.RetryIntervalInMillisecond)
+                            // Elapsed milliseconds since the last failure: 10000 ticks are 1 ms.
+                            if ((DateTime.Now.Ticks - smsBatch.RetryTimeStamp) / TimeSpan.TicksPerMillisecond >= setting.IntervalSetting.RetryIntervalInMillisecond)
                             {
                                 // Peek and dequeue are separate steps. This loop is the only
                                 // consumer, so the dequeued batch is the one peeked.
@@ -227,14 +225,14 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                 {
                     foreach (Sms sms in smsBatch?.SmsList)
                     {
-                        // Counts this attempt for every message before any is sent, even if the
-                        // method returns early below.
+                        // Counts this attempt for every message before any is sent, expired ones
+                        // included.
                         sms.RetryCount++;
                     }
-                    foreach (Sms sms in smsBatch?.SmsList)
+                    foreach (Sms sms in smsBatch.SmsList.ToList())
                     {
-                        // One expired message ends the whole call with return. Nothing in the
-                        // batch is sent, including messages after it, and nothing is requeued.
+                        // An expired message is marked failed and taken out of the batch; the
+                        // rest of the batch goes on.
                         if(DateTime.Compare(sms.ExpirationDate, DateTime.Now) < 0)
                         {
                             sms.ResultMessage = "پیامک منقضی شده است";
@@ -246,7 +244,8 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                                 logger.Error("Error: Send Sms -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, res.ErrorMessage);
 
                             }
-                            return;
+                            smsBatch.SmsList.Remove(sms);
+                            continue;
                         }
                         // Update State Sending
                         sms.State = SmsState.Sending;
@@ -301,9 +300,9 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                                         logger.Error("Error: Send Sms -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, r.ErrorMessage);
                                     }
                                     OnBulkSmsStateChange(sms);
-                                    // After a deadlock on the write, the message is not passed to
-                                    // checking.
-                                    if (r.ErrorCode != (int)DbErrors.DEADLOCK)
+                                    // Error code 500 (the record is gone) stops processing, as in
+                                    // the single pipeline, so the message is not passed to checking.
+                                    if (r.ErrorCode != 500)
                                     {
                                         checkSmsQueue.TryAdd(sms);
                                     }
@@ -318,10 +317,12 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                                         logger.Error("Error: Send Sms -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, r.ErrorMessage);
                                     }
                                     sms.RetryTimeStamp = DateTime.Now.Ticks;
+                                    // The send retry loop times the batch, not its messages.
+                                    smsBatchFailedSend.RetryTimeStamp = sms.RetryTimeStamp;
                                     // SmsList on a new SmsBatch is used here only if it is not
                                     // null. If it starts null, failed messages are never added, so
                                     // they are not retried.
-                                    if (r.ErrorCode != (int)DbErrors.DEADLOCK && smsBatchFailedSend.SmsList != null)
+                                    if (r.ErrorCode != 500 && smsBatchFailedSend.SmsList != null)
                                     {
                                         smsBatchFailedSend.SmsList.Add(sms);
                                     }
@@ -375,6 +376,7 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                     }
                     // The batch is requeued even when its list is empty, because only a null list
                     // is skipped.
+                    smsBatch.RetryTimeStamp = DateTime.Now.Ticks;
                     failedSendList.Enqueue(smsBatch);
                 }
             }
@@ -444,9 +446,7 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                         if (failedCheckList.TryPeek(out sms))
                         {
                             Setting setting = context.SettingManager.GetSettings<Setting>(sms.Line.SettingId);
-                            // Same ticks-against-milliseconds comparison as the send retry, so the
-                            // real wait is 10,000 times shorter than the setting suggests.
-                            if ((DateTime.Now.Ticks - sms.RetryTimeStamp) >= setting.IntervalSetting.RetryIntervalInMillisecond)
+                            if ((DateTime.Now.Ticks - sms.RetryTimeStamp) / TimeSpan.TicksPerMillisecond >= setting.IntervalSetting.RetryIntervalInMillisecond)
                             {
                                 if (failedCheckList.TryDequeue(out sms))
                                 {
@@ -565,7 +565,7 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                         if (failedUpdateStateList.TryPeek(out sms))
                         {
                             Setting setting = context.SettingManager.GetSettings<Setting>(sms.Line.SettingId);
-                            if ((DateTime.Now.Ticks - sms.RetryTimeStamp) >= setting.IntervalSetting.RetryIntervalInMillisecond)
+                            if ((DateTime.Now.Ticks - sms.RetryTimeStamp) / TimeSpan.TicksPerMillisecond >= setting.IntervalSetting.RetryIntervalInMillisecond)
                             {
                                 if (failedUpdateStateList.TryDequeue(out sms))
                                 {
