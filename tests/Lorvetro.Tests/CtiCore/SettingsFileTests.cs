@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Lorvetro.Cti.Core.Config;
 using Lorvetro.Cti.Core.Config.Pbx;
 using Lorvetro.Cti.Core.Pbx;
@@ -7,15 +6,10 @@ using Xunit;
 
 namespace Lorvetro.Tests.CtiCore
 {
-    // SettingManager and PbxFactory read the settings file beside the executable, here the test
-    // assembly's folder.
-    public class SettingsFileTests : IDisposable
+    [Collection(Collection)]
+    public class SettingsFileTests : SettingsFileTest
     {
-        private static readonly string SettingFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SettingManager.SettingFileName);
-
-        public SettingsFileTests()
-        {
-            File.WriteAllText(SettingFile, @"<?xml version=""1.0"" encoding=""utf-8""?>
+        public SettingsFileTests() : base(@"<?xml version=""1.0"" encoding=""utf-8""?>
 <Settings>
   <GeneralSetting>
     <ByPassSSL>true</ByPassSSL>
@@ -32,12 +26,8 @@ namespace Lorvetro.Tests.CtiCore
       <Property Name=""LogoutDelay"" Value=""30000"" />
     </Properties>
   </PbxSetting>
-</Settings>");
-        }
-
-        public void Dispose()
+</Settings>")
         {
-            File.Delete(SettingFile);
         }
 
         [Fact]

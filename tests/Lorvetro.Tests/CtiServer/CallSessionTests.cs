@@ -1,15 +1,15 @@
 using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.Server.Manager;
+using Lorvetro.Tests.CtiCore;
 using Xunit;
 
 namespace Lorvetro.Tests.CtiServer
 {
-    [Collection(SettingsFile.Name)]
-    public class CallSessionTests
+    [Collection(SettingsFileTest.Collection)]
+    public class CallSessionTests : SettingsFileTest
     {
-        public CallSessionTests()
+        public CallSessionTests() : base(Fakes.ServerSettings)
         {
-            SettingsFile.Write();
         }
 
         private readonly FakeRepositories repositories = new FakeRepositories { Contacts = { new Contact { Id = "c1", Type = CallerType.Contact } } };

@@ -6,10 +6,17 @@ using Lorvetro.Cti.Core.Config;
 using Lorvetro.Cti.Core.DataAccess;
 using Lorvetro.Cti.Core.Manager;
 using Lorvetro.Cti.Core.Model;
-using Xunit;
 
 namespace Lorvetro.Tests.CtiServer
 {
+    static class Fakes
+    {
+        /// <summary>
+        /// The server's phone-number filter, so that PhoneNumberPolicy lets calls through.
+        /// </summary>
+        public const string ServerSettings = @"<CtiSettings><GeneralSetting><PhoneNumberFilter><Conditions><Condition>^\+?[0-9]+$</Condition></Conditions></PhoneNumberFilter></GeneralSetting></CtiSettings>";
+    }
+
     /// <summary>
     /// Every repository the server's policies, sessions and managers ask the factory for, in memory.
     /// </summary>
@@ -68,22 +75,5 @@ namespace Lorvetro.Tests.CtiServer
         public List<string> Events = new List<string>();
 
         public void NotifyClient(string eventName, string userName, params object[] arg) => Events.Add(eventName + ":" + userName);
-    }
-
-    /// <summary>
-    /// PhoneNumberPolicy reads the settings file beside the executable, here the test assembly's
-    /// folder, which other areas' tests rewrite and delete: the classes that need it share this
-    /// collection and write the server's filter before they run.
-    /// </summary>
-    [CollectionDefinition(Name)]
-    public class SettingsFile
-    {
-        public const string Name = "CtiSettings.xml";
-
-        public static void Write()
-        {
-            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SettingManager.SettingFileName),
-                @"<CtiSettings><GeneralSetting><PhoneNumberFilter><Conditions><Condition>^\+?[0-9]+$</Condition></Conditions></PhoneNumberFilter></GeneralSetting></CtiSettings>");
-        }
     }
 }

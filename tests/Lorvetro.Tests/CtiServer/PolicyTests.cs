@@ -1,16 +1,16 @@
 using System.Collections.Generic;
 using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.Server.Policy;
+using Lorvetro.Tests.CtiCore;
 using Xunit;
 
 namespace Lorvetro.Tests.CtiServer
 {
-    [Collection(SettingsFile.Name)]
-    public class PolicyTests
+    [Collection(SettingsFileTest.Collection)]
+    public class PolicyTests : SettingsFileTest
     {
-        public PolicyTests()
+        public PolicyTests() : base(Fakes.ServerSettings)
         {
-            SettingsFile.Write();
         }
 
         [Fact]

@@ -37,13 +37,13 @@ namespace Lorvetro.Tests.SmsCore
 
         public static IEnumerable<object[]> RefusedLicenses()
         {
-            yield return new object[] { "expired", T2.GetKeyHolder(), DateTime.Today.AddDays(-1) };
-            yield return new object[] { "another host", "000000-000-000-000000", DateTime.Today.AddYears(1) };
+            yield return new object[] { T2.GetKeyHolder(), DateTime.Today.AddDays(-1) }; // expired
+            yield return new object[] { "000000-000-000-000000", DateTime.Today.AddYears(1) }; // for another host
         }
 
         [Theory]
         [MemberData(nameof(RefusedLicenses))]
-        public void LicenseIsRefused(string why, string hostKey, DateTime until)
+        public void LicenseIsRefused(string hostKey, DateTime until)
         {
             typeof(LicenseManager).GetField("license", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             var factory = new RepositoryFactory { Settings = new SettingRepository { License = RefusedLicense(hostKey, until) } };

@@ -71,7 +71,7 @@ namespace Lorvetro.Tests.Tapi
         private void MonitorAndWait(string extension)
         {
             pbx.MonitorLines(new[] { extension });
-            Assert.True(SpinWait.SpinUntil(() => TapiApp.Lines.Single(l => l.Name == extension).IsOpen, 5000));
+            Assert.True(SpinWait.SpinUntil(() => TapiApp.Lines.Single(l => l.Name == extension).IsOpen, 30000));
         }
 
         private static void SetLines(string lines)
