@@ -71,7 +71,7 @@ namespace Lorvetro.Cti.Server.Manager
         {
             try
             {
-                while (State != CallState.CallFinished && State != CallState.TimeOut && !cancellationToken.IsCancellationRequested)
+                while (State != CallState.CallFinished && State != CallState.TimeOut && State != CallState.Disconnected && !cancellationToken.IsCancellationRequested)
                 {
                     bool isSignaled = callEventSignal.WaitOne(callStateTimeOut);
                     if (!isSignaled)
@@ -83,7 +83,7 @@ namespace Lorvetro.Cti.Server.Manager
 
 
                     bool loop = true;
-                    while (State != CallState.TimeOut && !cancellationToken.IsCancellationRequested && loop && events.Count > 0)
+                    while (State != CallState.TimeOut && State != CallState.Disconnected && !cancellationToken.IsCancellationRequested && loop && events.Count > 0)
                     {
                         loop = ExecuteStateMachineAction();
                     }

@@ -92,8 +92,8 @@ namespace Lorvetro.Cti.Server.Manager
                     }
 
                     break;
-                // Disconnected and any other state end up here, which drops leftover events and
-                // marks the session Destroyed.
+                // The session ends at Disconnected; any other state ends up here, which drops
+                // leftover events and marks the session Destroyed.
                 default:
                     events.Clear();
                     State = CallState.Destroyed;

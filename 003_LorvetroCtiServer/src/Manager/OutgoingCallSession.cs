@@ -161,8 +161,8 @@ namespace Lorvetro.Cti.Server.Manager
 
                     #endregion
                     break;
-                // Disconnected, Unknown or any other state discards queued events. It reports no
-                // change, so callers can treat the session as finished.
+                // Unknown or any other state discards queued events (the session ends at
+                // Disconnected). It reports no change, so callers can treat the session as finished.
                 default:
                     // Clear all state and reset to unknown
                     events.Clear();

@@ -6,12 +6,15 @@ using System.Threading;
 using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.Core.Pbx;
 using Lorvetro.Cti.Pbx.Tapi;
+using Lorvetro.Tests.CtiCore;
 using Traysoft.AddTapi;
 using Xunit;
 
 namespace Lorvetro.Tests.Tapi
 {
     // TapiPbx over the TAPI stand-in, whose lines come from the running program's appSettings.
+    // The stand-in's lines and events are static: the tests that use them run in one collection.
+    [Collection(SettingsFileTest.Collection)]
     public class TapiPbxTests : IDisposable
     {
         private readonly EventRecorder handler = new EventRecorder();
@@ -74,7 +77,7 @@ namespace Lorvetro.Tests.Tapi
             Assert.True(SpinWait.SpinUntil(() => TapiApp.Lines.Single(l => l.Name == extension).IsOpen, 30000));
         }
 
-        private static void SetLines(string lines)
+        internal static void SetLines(string lines)
         {
             var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             config.AppSettings.Settings.Remove(TapiApp.LinesSetting);

@@ -30,11 +30,12 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
             };
             var user = query.AddLink(CrmResource.User, CrmResource.callSysUser_User, CrmResource.User_Id);
             user.EntityAlias = UserAlias;
-            user.Columns = new ColumnSet(CrmResource.User_UserName, CrmResource.User_FullName, CrmResource.User_enablepopupinoutgoingcalls);
+            user.Columns = new ColumnSet(CrmResource.User_UserName, CrmResource.User_FullName, CrmResource.User_enablepopupinoutgoingcalls, CrmResource.User_DialingExtension);
 
             return serviceProxy.RetrieveMultiple(query).Entities.Select(entity =>
             {
                 var extension = entity.GetAttributeValue<EntityReference>(CrmResource.callSysUser_Extension);
+                var dialingExtension = (EntityReference)Aliased(entity, CrmResource.User_DialingExtension);
                 return new Client
                 {
                     Id = entity.Id.ToString(),
@@ -43,8 +44,10 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
                     User = new User
                     {
                         Id = entity.GetAttributeValue<EntityReference>(CrmResource.callSysUser_User).Id.ToString(),
-                        UserName = (string)Aliased(entity, CrmResource.User_UserName),
-                        FullName = (string)Aliased(entity, CrmResource.User_FullName)
+                        // Lower-cased, as the user names that callers look up are.
+                        UserName = ((string)Aliased(entity, CrmResource.User_UserName))?.ToLower(),
+                        FullName = (string)Aliased(entity, CrmResource.User_FullName),
+                        DialingExtension = dialingExtension == null ? null : new Extension { Id = dialingExtension.Id.ToString(), Number = dialingExtension.Name }
                     },
                     EnablePopUpZenvaLinGoingCalls = (bool?)Aliased(entity, CrmResource.User_enablepopupinoutgoingcalls) ?? false
                 };
