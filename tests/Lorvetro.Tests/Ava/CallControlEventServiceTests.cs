@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -16,7 +17,7 @@ namespace Lorvetro.Tests.Ava
     {
         private const string Ns = "http://www.ecma-international.org/standards/ecma-323/csta/ed6";
 
-        private class RecordingHandler : ICallEventHandler
+        internal class RecordingHandler : ICallEventHandler
         {
             public readonly List<CallEvent> Events = new List<CallEvent>();
             public void RegisterCallEvent(CallEvent callEvent) => Events.Add(callEvent);
@@ -45,7 +46,9 @@ namespace Lorvetro.Tests.Ava
         private static CallEvent Raise(System.Action<CallControlEventService> send)
         {
             var handler = new RecordingHandler();
-            send(new CallControlEventService { CallEventHandler = handler });
+            // AvaPbx records each monitored extension with the monitor id the switch gave it; 9 is 5001's.
+            var monitors = new ConcurrentDictionary<string, string> { ["5001"] = "9" };
+            send(new CallControlEventService { CallEventHandler = handler, MonitorIdExtension = monitors });
             return Assert.Single(handler.Events);
         }
 
@@ -59,32 +62,32 @@ namespace Lorvetro.Tests.Ava
         }
 
         [Fact]
-        public void EstablishedBecomesConnectedOnTheAnsweringExtension()
+        public void EstablishedOfAnOutgoingCallBecomesConnectedOnTheMonitoredExtension()
         {
             var e = Raise(s => s.CSTAEstablishedevent(Read<CSTAEstablishedevent>(Event("EstablishedEvent",
-                Connection("establishedConnection", "412"), Device("answeringDevice", "5001"), Device("callingDevice", "2000"), Device("calledDevice", "5001")))));
+                Connection("establishedConnection", "414"), Device("answeringDevice", "0612345678"), Device("callingDevice", "5001"), Device("calledDevice", "0612345678")))));
 
-            Assert.Equal((EventType.Connected, "412", "2000", "5001", "5001"), (e.Type, e.CallId, e.CallerId, e.CalledId, e.Extension));
+            Assert.Equal((EventType.Connected, "414", "5001", "0612345678", "5001"), (e.Type, e.CallId, e.CallerId, e.CalledId, e.Extension));
         }
 
         [Fact]
-        public void ConnectionClearedBecomesDisconnectOfTheReleasingExtension()
+        public void FarEndClearingBecomesDisconnectOfTheMonitoredExtension()
         {
             var e = Raise(s => s.CSTAConnectionClearedevent(Read<CSTAConnectionClearedevent>(Event("ConnectionClearedEvent",
-                Connection("droppedConnection", "412"), Device("releasingDevice", "5001")))));
+                Connection("droppedConnection", "414"), Device("releasingDevice", "0612345678")))));
 
             var disconnect = Assert.IsType<DisconnectCallEvent>(e);
-            Assert.Equal((EventType.Disconnected, "412", "5001"), (disconnect.Type, disconnect.CallId, disconnect.Extension));
+            Assert.Equal((EventType.Disconnected, "414", "0612345678", "5001"), (disconnect.Type, disconnect.CallId, disconnect.CallerId, disconnect.Extension));
         }
 
         [Fact]
         public void FailedBecomesDisconnectCallEventThatCallManagerCanRead()
         {
             var e = Raise(s => s.CSTAFailedevent(Read<CSTAFailedevent>(Event("FailedEvent",
-                Connection("failedConnection", "413"), Device("failingDevice", "5002"), Device("callingDevice", "2000"), Device("calledDevice", "5002")))));
+                Connection("failedConnection", "413"), Device("failingDevice", "5002"), Device("callingDevice", "5001"), Device("calledDevice", "5002")))));
 
             var disconnect = Assert.IsType<DisconnectCallEvent>(e);
-            Assert.Equal((EventType.Disconnected, "413", "2000", "5002", "5002"), (disconnect.Type, disconnect.CallId, disconnect.CallerId, disconnect.CalledId, disconnect.Extension));
+            Assert.Equal((EventType.Disconnected, "413", "5001", "5002", "5001"), (disconnect.Type, disconnect.CallId, disconnect.CallerId, disconnect.CalledId, disconnect.Extension));
         }
 
         [Fact]

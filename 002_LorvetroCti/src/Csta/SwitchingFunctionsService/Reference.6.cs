@@ -359,11 +359,11 @@ namespace Lorvetro.Cti.Csta.SwitchingFunctionsService {
         System.Threading.Tasks.Task<CSTAJoinCallResponse> CSTAJoinCallAsync(CSTAJoinCallRequest request);
 
         [System.ServiceModel.XmlSerializerFormat(SupportFaults=true)]
-        [System.ServiceModel.OperationContractAttribute(Action="urn:#CSTA-Make-Call", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(UniversalFailure), Action="urn:#CSTA-Make-Call", Name="CSTAErrorCode", Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed6")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://localhost/csta#MakeCall", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UniversalFailure), Action="http://localhost/csta#MakeCall", Name="CSTAErrorCode", Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed6")]
         CSTAMakeCallResponse CSTAMakeCall(CSTAMakeCallRequest request);
 
-        [System.ServiceModel.OperationContractAttribute(Action="urn:#CSTA-Make-Call", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://localhost/csta#MakeCall", ReplyAction="*")]
         System.Threading.Tasks.Task<CSTAMakeCallResponse> CSTAMakeCallAsync(CSTAMakeCallRequest request);
 
         [System.ServiceModel.XmlSerializerFormat(SupportFaults=true)]

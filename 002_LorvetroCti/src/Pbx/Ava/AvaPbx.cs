@@ -209,7 +209,7 @@ namespace Lorvetro.Cti.Pbx.Ava
                         StartSessionWithAva();
                         if (monitorIdExtension.Keys.Count > 0)
                         {
-                            // This re-issues the monitor for every extension ever recorded, and
+                            // This re-issues the monitor for every extension still monitored, and
                             // the new monitor ids replace the old ones.
                             MonitorLines(monitorIdExtension.Keys.ToArray());
                         }

@@ -231,10 +231,10 @@ args?.Call?.Reason);
                     deviceState.State = LineState.Ready;
                     break;
                 case TapiLineDeviceState.Disconnected:
-                    deviceState.State = LineState.OffLine;
+                    deviceState.State = LineState.Busy;
                     break;
                 case TapiLineDeviceState.InService:
-                    deviceState.State = LineState.Ready;
+                    deviceState.State = LineState.OffLine;
                     break;
                 // A closed device is treated the same way as out of service: it is queued for
                 // reopening.
@@ -248,7 +248,6 @@ args?.Call?.Reason);
                     deviceState.State = LineState.Unknown;
                     break;
             }
-            logger.Debug("Line {0} device state {1}: {2}", ext, args.LineDeviceState, deviceState.State);
         }
 
         private void TapiApp_LineClosed(object sender, TapiEventArgs args)

@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Concurrent;
+using System.Linq;
 using System.ServiceModel;
 using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.Core.Pbx;
@@ -65,8 +66,8 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
         }
 
         /// <summary>
-        /// The answering device is treated as the extension. The direction cannot be told from this
-        /// event, so it is Unknown.
+        /// The extension is the monitored one whose monitor id the event carries. The direction
+        /// cannot be told from this event, so it is Unknown.
         /// </summary>
         public void CSTAEstablishedevent(CSTAEstablishedevent request)
         {
@@ -81,7 +82,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                     CallId = callId,
                     CallerId = callerId,
                     CalledId = calledId,
-                    Extension = calledId,
+                    Extension = MonitorIdExtension.FirstOrDefault(x => x.Value == monitorId).Key,
                     Direction = CallDirection.Unknown,
                     Type = EventType.Connected,
                 };
@@ -106,13 +107,13 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                 var clearingDevice = request.ConnectionClearedEvent.releasingDevice;
 
                 // A cleared event carries only the releasing device, so that one value fills the
-                // caller, called and extension fields.
+                // caller and called fields; the extension is the monitored one.
                 DisconnectCallEvent connectionClearedEvent = new DisconnectCallEvent
                 {
                     CallId = callId.ToString(),
                     CalledId = ((DeviceID)clearingDevice.Item).Value,
                     CallerId = ((DeviceID)clearingDevice.Item).Value,
-                    Extension = ((DeviceID)clearingDevice.Item).Value,
+                    Extension = MonitorIdExtension.FirstOrDefault(x => x.Value == monitorId).Key,
                     Direction = CallDirection.Unknown,
                     Type = EventType.Disconnected
                 };
@@ -142,7 +143,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                     CallId = callId,
                     CallerId = callerId,
                     CalledId = calledId,
-                    Extension = calledId,
+                    Extension = MonitorIdExtension.FirstOrDefault(x => x.Value == monitorId).Key,
                     Direction = CallDirection.Unknown,
                     Type = EventType.Disconnected,
                 };

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using Lorvetro.Cti.Core.Model;
@@ -307,9 +308,10 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
 
         public void KeepSessionAlive()
         {
-            // The login state kept by OnAgentLogin and OnAgentLogout; the component's interface has
-            // no login query to ask instead.
-            var loged = IsLoggedIn;
+            // Reads the component's IsLogedInToCC by name through its dispatch interface, which makes
+            // a round trip to the engine; the value is unused and only the call matters. A monitor
+            // whose component could not be created has none to ask.
+            var loged = _melsalinCC?.GetType().InvokeMember("IsLogedInToCC", BindingFlags.GetProperty, null, _melsalinCC, null);
         }
 
         public void Dispose()
