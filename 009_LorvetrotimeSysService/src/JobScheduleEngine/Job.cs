@@ -112,13 +112,15 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                                 };
                             }
 
-                            // Only the first count past the limit increments the failed total and
-                            // writes a CRM error. Larger counts are not recorded again.
+                            // The final failure increments the failed total and writes a CRM error.
                             if (retryCount == setting.RetryCount + 1)
                             {
                                 UpdateJobScheduleFailedCount(jobSchedule);
                                 CrmLogger.Error(exception, string.Empty, jobSchedule, null);
                             }
+
+                            //Remove Simple Trigger Retry Count After The Final Failure Too, So The Next Trigger Time Counts From 1.
+                            scheduler.Context.Remove(itrigger.Key.Name);
                         }
 
 

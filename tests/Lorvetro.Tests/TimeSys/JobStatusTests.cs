@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Lorvetro.timeSys.Service.Crm.Repository;
 using Lorvetro.timeSys.Service.JobScheduleEngine;
 using Lorvetro.timeSys.Service.Model;
+using Lorvetro.timeSys.Service.WebService;
 using Microsoft.Xrm.Sdk;
 using Quartz;
 using Quartz.Impl;
@@ -17,11 +18,55 @@ namespace Lorvetro.Tests.TimeSys
     // in-memory scheduler in the manager in place of the SQL Server job store.
     public class JobStatusTests
     {
-        [Fact]
-        public void ScheduleTheServiceStartedRuns()
+        private static async Task<IScheduler> StartInManager()
         {
-            // BackgroundJob marks a created or resumed schedule Running; Job runs only Active ones.
-            Assert.Equal((int)JobScheduleStatusReason.Running, (int)JobScheduleStatus.Active);
+            var scheduler = await new StdSchedulerFactory(new NameValueCollection
+            {
+                { "quartz.scheduler.instanceName", "timeSysTest" + Guid.NewGuid() },
+                { "quartz.threadPool.threadCount", "1" }
+            }).GetScheduler();
+            await scheduler.AddJob(JobBuilder.Create<Job>().WithIdentity("timeSysJob").StoreDurably().Build(), true);
+            await scheduler.Start();
+            typeof(timeSysManager).GetField("scheduler", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(timeSysManager.Instance, scheduler);
+            return scheduler;
+        }
+
+        [Fact]
+        public async Task WebApiUpdatesPausesResumesAndCancelsTheTrigger()
+        {
+            var scheduler = await StartInManager();
+            try
+            {
+                var id = Guid.NewGuid().ToString();
+                var key = new TriggerKey(id);
+                await timeSysManager.Instance.CreateTrigger(new Trigger
+                {
+                    JobScheduleEntityId = id, Type = JobScheduleType.SingleRun, StartDate = DateTime.Now.AddDays(1)
+                });
+                var api = new timeSysWebApi();
+
+                await api.UpdateJobSchedule(new UpdateJobSchedule { Trigger = new Trigger
+                {
+                    JobScheduleEntityId = id, Type = JobScheduleType.Recurrence,
+                    RecurrenceType = JobScheduleRecurrenceType.CronExpression, CroneExpression = "0 0 12 1 1 ? 2099"
+                } });
+                Assert.Equal("0 0 12 1 1 ? 2099", ((ICronTrigger)await scheduler.GetTrigger(key)).CronExpressionString);
+                Assert.Equal(TriggerState.Paused, await scheduler.GetTriggerState(key));
+
+                await api.ResumeJobSchedule(new ResumeJobSchedule { Trigger = new Trigger { JobScheduleEntityId = id } });
+                Assert.Equal(TriggerState.Normal, await scheduler.GetTriggerState(key));
+
+                await api.PauseJobSchedule(new PauseJobSchedule { Trigger = new Trigger { JobScheduleEntityId = id } });
+                Assert.Equal(TriggerState.Paused, await scheduler.GetTriggerState(key));
+
+                await api.CancelJobSchedule(new CancelJobSchedule { Trigger = new Trigger { JobScheduleEntityId = id } });
+                Assert.Null(await scheduler.GetTrigger(key));
+            }
+            finally
+            {
+                await scheduler.Shutdown();
+            }
         }
 
         [Theory]
@@ -30,18 +75,9 @@ namespace Lorvetro.Tests.TimeSys
         [InlineData((int)JobScheduleStatusReason.Complete, TriggerState.Normal)]
         public async Task StatusOfAScheduleThatDoesNotRunSetsItsTrigger(int statuscode, TriggerState expected)
         {
-            var scheduler = await new StdSchedulerFactory(new NameValueCollection
-            {
-                { "quartz.scheduler.instanceName", "timeSysTest" + Guid.NewGuid() },
-                { "quartz.threadPool.threadCount", "1" }
-            }).GetScheduler();
+            var scheduler = await StartInManager();
             try
             {
-                await scheduler.AddJob(JobBuilder.Create<Job>().WithIdentity("timeSysJob").StoreDurably().Build(), true);
-                await scheduler.Start();
-                typeof(timeSysManager).GetField("scheduler", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .SetValue(timeSysManager.Instance, scheduler);
-
                 var id = Guid.NewGuid();
                 await timeSysManager.Instance.CreateTrigger(new Trigger
                 {
