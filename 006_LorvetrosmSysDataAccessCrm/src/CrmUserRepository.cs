@@ -63,13 +63,12 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
         public User FindUserWithIncomingLine(string recipientNumber)
         {
-            // The join only requires the user's incoming line to exist; recipientNumber is not
-            // used, so this returns the first such user.
             var query = from u in serviceContext.CreateQuery(CrmResource.UserEntity)
                         join line in serviceContext.CreateQuery(CrmResource.SmsLine)
                         on u[CrmResource.UserEntity_IncomingSmsLine] equals line[CrmResource.SmsLine_Id]
+                        where (string)line[CrmResource.SmsLine_Number] == recipientNumber
                         select u;
-            // Returns null rather than throwing when no user has an incoming line.
+            // Returns null rather than throwing when no user's incoming line has that number.
             var userEntity = query.FirstOrDefault();
             if(userEntity == null)
             {

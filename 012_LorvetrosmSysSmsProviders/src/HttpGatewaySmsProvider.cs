@@ -35,7 +35,8 @@ namespace Lorvetro.smSys.SmsProviders
         }
 
         /// <summary>
-        /// A refused or unreachable gateway gives an unsuccessful result, not an exception.
+        /// A refused or unreachable gateway, or a message that can't be sent (no recipient number),
+        /// gives an unsuccessful result, not an exception.
         /// </summary>
         public SendResult SendSms(Sms sms)
         {
@@ -110,7 +111,7 @@ namespace Lorvetro.smSys.SmsProviders
                 });
                 return new SendResult { IsSuccessfull = true, SmsId = id };
             }
-            catch (WebException ex)
+            catch (Exception ex)
             {
                 return new SendResult { IsSuccessfull = false, Message = ex.Message };
             }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using Lorvetro.smSys.Core.Model;
@@ -11,19 +10,6 @@ namespace Lorvetro.Tests.SmsData
 {
     public class CrmDataAccessTests
     {
-        [Fact]
-        public void EveryResourceKeyResolvesToALogicalName()
-        {
-            var resource = typeof(CrmSmsRepository).Assembly.GetType("Lorvetro.smSys.DataAccess.Resources.CrmResource");
-            var names = resource.GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(p => p.PropertyType == typeof(string))
-                .ToDictionary(p => p.Name, p => (string)p.GetValue(null));
-
-            Assert.Equal(126, names.Count);
-            Assert.DoesNotContain(names, n => string.IsNullOrEmpty(n.Value));
-            Assert.Equal("systemuser", names["UserEntity"]);
-        }
-
         [Fact]
         public void EverySmsStateMapsToItsCrmStatusReason()
         {

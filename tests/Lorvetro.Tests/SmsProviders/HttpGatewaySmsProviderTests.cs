@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Lorvetro.smSys.Core.Helper;
 using Lorvetro.smSys.Core.Model;
 using Lorvetro.smSys.SmsProviders;
+using Lorvetro.Tests.SmsService;
 using SmsGateway;
 using Xunit;
 
@@ -17,10 +16,7 @@ namespace Lorvetro.Tests.SmsProviders
 
         public HttpGatewaySmsProviderTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            port = Loopback.FreePort();
             gateway.AddAccount("lorvetro", "secret", 5);
             gateway.Start(port);
         }
@@ -61,12 +57,14 @@ namespace Lorvetro.Tests.SmsProviders
             var batch = new SmsBatch { Line = new SmsLine { Number = "3100" } };
             batch.SmsList.Add(new Sms { Id = "a", RecipientNumber = "09121112222", Message = "سلام" });
             batch.SmsList.Add(new Sms { Id = "b", RecipientNumber = "9121112222", Message = "second" });
+            batch.SmsList.Add(new Sms { Id = "c", Message = "no recipient number" });
 
             var results = provider.SendBulkSms(batch);
             var line = new SmsLine { Number = "989121112222" };
             var incoming = provider.GetIncomingSms(line);
 
             Assert.Equal(new[] { "a", "b" }, results.Where(r => r.IsSuccessfull).Select(r => r.CrmId));
+            Assert.Equal("c", results.Single(r => !r.IsSuccessfull).CrmId);
             Assert.Equal(new[] { "سلام", "second" }, incoming.Select(sms => sms.Message));
             Assert.All(incoming, sms => Assert.Equal("3100", sms.SenderNumber));
             Assert.Empty(provider.GetIncomingSms(line));

@@ -1,6 +1,7 @@
 namespace Lorvetro.smSys.Core.Manager
 {
     using System;
+    using System.Collections.Concurrent;
     using System.Linq;
     using System.Threading.Tasks;
 
@@ -21,6 +22,10 @@ namespace Lorvetro.smSys.Core.Manager
         private readonly LogWriter logger = HostLogger.Get<Service.smSysService>();
         private IBulkSmsSendingPipeline _bulkSmsSendingPipeline;
         private Context context;
+        /// <summary>
+        /// Campaigns whose messages are in the pipeline, by id, until they are Finished.
+        /// </summary>
+        private readonly ConcurrentDictionary<string, BulkSms> campaignsInProgress = new ConcurrentDictionary<string, BulkSms>();
 
         public void Initialize(Context currentContext)
         {
@@ -29,6 +34,7 @@ namespace Lorvetro.smSys.Core.Manager
             var pipelineFactory = new SendSmsPipelineFactory();
 
             _bulkSmsSendingPipeline = pipelineFactory.CreateBulkSendPipeline(this.context, providerFactory);
+            _bulkSmsSendingPipeline.SmsStateChanged += BulkSmsStateChanged;
             _bulkSmsSendingPipeline.Initialize();
 
             Task.Factory.StartNew(ResumeInterruptedBulkSms, TaskCreationOptions.LongRunning);
@@ -61,9 +67,9 @@ namespace Lorvetro.smSys.Core.Manager
         }
 
         /// <summary>
-        /// Creates the campaign's messages unless an earlier run did (CreatedSms above 0), hands
+        /// Creates the campaign's messages unless an earlier run did (CreatedSms above 0) and hands
         /// those not yet sent (Draft, the state a new message gets, or Sending) to the pipeline as
-        /// one batch, and marks the campaign Finished. A failure marks it Failed.
+        /// one batch; the campaign is Finished once all its messages are. A failure marks it Failed.
         /// </summary>
         private void TrySendCampaign(BulkSms campaign)
         {
@@ -85,8 +91,9 @@ namespace Lorvetro.smSys.Core.Manager
                 // Read back from the repository, so each message carries its id and line.
                 var smsList = smsRepository.GetBulkSmsWithState(campaign.Id, SmsState.Draft);
                 smsList.AddRange(smsRepository.GetBulkSmsWithState(campaign.Id, SmsState.Sending));
+                campaignsInProgress[campaign.Id] = campaign;
                 _bulkSmsSendingPipeline.SendBulkSms(new SmsBatch { BulkSmsName = campaign.Name, Line = campaign.Line, SmsList = smsList });
-                bulkSmsRepository.SetState(campaign, BulkSmsState.Finished);
+                FinishIfComplete(campaign, bulkSmsRepository);
             }
             catch (Exception ex)
             {
@@ -101,6 +108,54 @@ namespace Lorvetro.smSys.Core.Manager
                 {
                     logger.Error("Error: Update Failed Bulk Sms -> Id: " + campaign.Id + "\r\n" + updateException.ToString());
                 }
+            }
+        }
+
+        /// <summary>
+        /// A campaign message counts as Sent once sent; a final state moves it out of Sent (unless
+        /// it failed before it was sent) into Delivered, or else into Failed.
+        /// </summary>
+        private void BulkSmsStateChanged(SmsStateChangeEventArg e)
+        {
+            var sms = e.ChangedSms;
+            if (!campaignsInProgress.TryGetValue(sms.BulkSmsId, out var campaign))
+            {
+                return;
+            }
+            if (sms.State == SmsState.Sent)
+            {
+                campaign.IncrementSentSms();
+            }
+            else
+            {
+                if (sms.State != SmsState.FailedSend)
+                {
+                    campaign.DecrementSentSms();
+                }
+                if (sms.State == SmsState.Delivered)
+                {
+                    campaign.IncrementDeliveredSms();
+                }
+                else
+                {
+                    campaign.IncrementFailedSms();
+                }
+            }
+            var bulkSmsRepository = context.RepositoryFactory.CreateRepository<IBulkSmsRepository>();
+            bulkSmsRepository.TryUpdateStat(campaign);
+            FinishIfComplete(campaign, bulkSmsRepository);
+        }
+
+        /// <summary>
+        /// Finished once every recipient's message, counting those that could not be created, has
+        /// reached a final state; the campaign is taken out first, so this happens once.
+        /// </summary>
+        private void FinishIfComplete(BulkSms campaign, IBulkSmsRepository bulkSmsRepository)
+        {
+            if (campaign.DeliveredSms + campaign.FailedSms >= campaign.RecipiantCount
+                && campaignsInProgress.TryRemove(campaign.Id, out _))
+            {
+                bulkSmsRepository.SetState(campaign, BulkSmsState.Finished);
             }
         }
 

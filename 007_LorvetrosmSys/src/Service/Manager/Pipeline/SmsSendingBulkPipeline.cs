@@ -244,6 +244,7 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                                 logger.Error("Error: Send Sms -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, res.ErrorMessage);
 
                             }
+                            OnBulkSmsStateChange(sms);
                             smsBatch.SmsList.Remove(sms);
                             continue;
                         }
