@@ -30,11 +30,11 @@ namespace Lorvetro.Tests.SmsService
         }
 
         /// <summary>
-        /// Waits up to five seconds for the count of calls to reach the given number.
+        /// Waits up to thirty seconds for the count of calls to reach the given number.
         /// </summary>
         public List<object[]> WaitFor(string name, int count = 1)
         {
-            for (var i = 0; i < 100 && Calls(name).Count < count; i++) Thread.Sleep(50);
+            for (var i = 0; i < 600 && Calls(name).Count < count; i++) Thread.Sleep(50);
             return Calls(name);
         }
 

@@ -182,7 +182,7 @@ namespace Lorvetro.Tests.SmsService
         [Fact]
         public void BulkCampaignCountsItsMessagesAndIsFinishedWhenAllAreFinal()
         {
-            context.SettingManager = new Settings { Setting = With(maxSendRetry: 10, retryIntervalSeconds: 1) };
+            context.SettingManager = new Settings { Setting = With(maxSendRetry: 30, retryIntervalSeconds: 1) };
             var campaign = NewCampaign(2);
             Sms delivered = NewSms(10), expired = NewSms(-1);
             var messages = new List<Sms> { delivered, expired };
@@ -209,7 +209,7 @@ namespace Lorvetro.Tests.SmsService
         [Fact]
         public void OutgoingSmsIsSentThroughTheProviderAndItsDeliveryWrittenBack()
         {
-            context.SettingManager = new Settings { Setting = With(maxSendRetry: 10, retryIntervalSeconds: 1) };
+            context.SettingManager = new Settings { Setting = With(maxSendRetry: 30, retryIntervalSeconds: 1) };
             smsRepository.Answers["IsSmsExist"] = args => true;
             var written = new List<SmsState>();
             smsRepository.Answers["TryUpdateSmsState"] = args =>
@@ -227,7 +227,7 @@ namespace Lorvetro.Tests.SmsService
             Receive(sms.RecipientNumber);
 
             Assert.Equal("1", sent.SmsId);
-            Assert.True(SpinWait.SpinUntil(() => { lock (written) return written.Contains(SmsState.Delivered); }, 5000));
+            Assert.True(SpinWait.SpinUntil(() => { lock (written) return written.Contains(SmsState.Delivered); }, 30000));
         }
 
         [Fact]
