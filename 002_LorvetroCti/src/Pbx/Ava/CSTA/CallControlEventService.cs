@@ -29,6 +29,14 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
         /// <summary>
+        /// The monitored extension whose monitor id the switch put in an event.
+        /// </summary>
+        private string MonitoredExtension(string monitorId)
+        {
+            return MonitorIdExtension.FirstOrDefault(x => x.Value == monitorId).Key;
+        }
+
+        /// <summary>
         /// The alerting device is the monitored extension that is ringing, so it becomes both the
         /// called id and the extension.
         /// </summary>
@@ -82,7 +90,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                     CallId = callId,
                     CallerId = callerId,
                     CalledId = calledId,
-                    Extension = MonitorIdExtension.FirstOrDefault(x => x.Value == monitorId).Key,
+                    Extension = MonitoredExtension(monitorId),
                     Direction = CallDirection.Unknown,
                     Type = EventType.Connected,
                 };
@@ -113,7 +121,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                     CallId = callId.ToString(),
                     CalledId = ((DeviceID)clearingDevice.Item).Value,
                     CallerId = ((DeviceID)clearingDevice.Item).Value,
-                    Extension = MonitorIdExtension.FirstOrDefault(x => x.Value == monitorId).Key,
+                    Extension = MonitoredExtension(monitorId),
                     Direction = CallDirection.Unknown,
                     Type = EventType.Disconnected
                 };
@@ -143,7 +151,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                     CallId = callId,
                     CallerId = callerId,
                     CalledId = calledId,
-                    Extension = MonitorIdExtension.FirstOrDefault(x => x.Value == monitorId).Key,
+                    Extension = MonitoredExtension(monitorId),
                     Direction = CallDirection.Unknown,
                     Type = EventType.Disconnected,
                 };
