@@ -26,7 +26,7 @@ namespace Lorvetro.Cti.DataAccess.Crm
         public OrganizationServiceProxy CreateInstance(Context context)
         {
             var setting = context.SettingManager.GetSetting<CrmSetting>("CrmSetting");
-            if (serviceManagement == null)
+            if (serviceManagement == null || authCredentials == null)
             {
                 serviceManagement = ServiceConfigurationFactory.CreateManagement<IOrganizationService>(
                     new Uri(setting.Url));
