@@ -16,8 +16,8 @@ namespace Lorvetro.Cti.DataAccess.Helper
         public static string GetEntityNewFormUrlFillField(string serverAddress, string entityName, string fieldName, string fieldsValue)
         {
             // extraqs is a query string inside the query string, so its '=' is sent as %3D. Only
-            // the value is URL-encoded.
-            return string.Format("{0}/main.aspx?etn={1}&extraqs={2}%3D{3}&pagetype=entityrecord", serverAddress, entityName, fieldName, HttpUtility.UrlEncode(fieldsValue));
+            // the value is URL-encoded, twice, as it is decoded once per query string level.
+            return string.Format("{0}/main.aspx?etn={1}&extraqs={2}%3D{3}&pagetype=entityrecord", serverAddress, entityName, fieldName, HttpUtility.UrlEncode(HttpUtility.UrlEncode(fieldsValue)));
         }
 
         public static string GetEntityNewFormUrlFillCustomerField(string serverAddress, string entityName, string fieldName, string fieldsValue, string name, string type)
@@ -28,7 +28,7 @@ namespace Lorvetro.Cti.DataAccess.Helper
                 entityName,
                 fieldName,
                 HttpUtility.UrlEncode(fieldsValue),
-                HttpUtility.UrlEncode(name), 
+                HttpUtility.UrlEncode(HttpUtility.UrlEncode(name)), 
                 type);
         }
 
