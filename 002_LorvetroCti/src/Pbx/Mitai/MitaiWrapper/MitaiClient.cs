@@ -46,6 +46,11 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
         private static string keepAliveInterval = "30";
 
         /// <summary>
+        /// Set once the worker loop in TryStartMonitorLineTask is running, so a reconnect reuses it.
+        /// </summary>
+        private static volatile bool monitorWorkerStarted = false;
+
+        /// <summary>
         /// Cdecl must match the calling convention the native library uses to call back into these
         /// delegates.
         /// </summary>
@@ -236,7 +241,10 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
                 if (Mitai_OpenPbx(setting, ref hPbxObject) == true)
                 {
                     STATUS = true;
-                    TryStartMonitorLineTask();
+                    if (!monitorWorkerStarted)
+                    {
+                        TryStartMonitorLineTask();
+                    }
                    
                 }
             }
@@ -736,6 +744,7 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
         private static async void TryStartMonitorLineTask()
         {
             logger.Info("Start TryStartMonitorLineTask");
+            monitorWorkerStarted = true;
             await Task.Factory.StartNew(() =>
             {
                 while (true)
