@@ -65,19 +65,22 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
             {
                 var setting = new WelrorixSetting();
                 var lineMonitor = new WelrorixLineMonitor(extensionNo, setting, CallEventHandler);
-                // A repeated extension keeps the first monitor in the dictionary, yet the new one
-                // is still queued and started, giving a second session.
-                lineMonitorList.TryAdd(extension, lineMonitor);
-                tryStartMonitorList.TryAdd(lineMonitor);
+                // A repeated extension keeps the first monitor in the dictionary, and the new one
+                // is neither queued nor started.
+                if (lineMonitorList.TryAdd(extension, lineMonitor))
+                {
+                    tryStartMonitorList.TryAdd(lineMonitor);
+                }
             }
         }
 
         public void CloseLine(string extension)
         {
             string extensionNo = GetExtension(extension);
-            if (lineMonitorList.ContainsKey(extension))
+            WelrorixLineMonitor closedMonitor;
+            if (lineMonitorList.TryRemove(extension, out closedMonitor))
             {
-                lineMonitorList[extension].Stop();
+                closedMonitor.Stop();
             }
         }
 
