@@ -205,7 +205,7 @@ args?.Call?.Reason);
                     // marks them StartMonitor, and Initialize then subscribes again and starts a
                     // new monitor task that reopens them. isReInit is cleared on both success and
                     // failure so that a later ReInit request can run again.
-                    Task task = new Task(() => { try {  ShutDown(true); this.Initialize(); isReInit = false; } catch (Exception) { isReInit = false;  } });
+                    Task task = new Task(() => { try {  ShutDown(true); this.Initialize(); isReInit = false; } catch (Exception e) { logger.Error("Pbx ReInit Encounter Exception:{0}", e); isReInit = false;  } });
                     task.Start();
                 }
             }
