@@ -91,7 +91,7 @@ namespace Lorvetro.Cti.Server
                 catch (Exception ex)
                 {
                     logger.Error(string.Format("Cti Service Start Encounter Error:\r\n{0} ", ex));
-                    Stop(hostControl);
+                    hostControl.Stop(TopshelfExitCode.AbnormalExit);
                 }
             });
             ctiServiceThread.Start();

@@ -1,4 +1,5 @@
-// Stands in for Topshelf's ServiceControl and HostControl: a service the host starts and stops.
+// Stands in for Topshelf's ServiceControl, HostControl and TopshelfExitCode: a service the host
+// starts and stops, and the service's request that the host stop.
 namespace Topshelf
 {
     public interface ServiceControl
@@ -9,5 +10,12 @@ namespace Topshelf
 
     public interface HostControl
     {
+        void Stop(TopshelfExitCode exitCode);
+    }
+
+    public enum TopshelfExitCode
+    {
+        Ok = 0,
+        AbnormalExit = 1067
     }
 }

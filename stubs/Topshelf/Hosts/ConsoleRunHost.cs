@@ -1,5 +1,5 @@
 // Stands in for Topshelf's console host: builds the service, starts it, waits until standard
-// input ends or Ctrl+C, then stops it.
+// input ends, Ctrl+C or the service asks it to stop, then stops it.
 using System;
 using System.Threading;
 using Topshelf.Logging;
@@ -11,6 +11,7 @@ namespace Topshelf.Hosts
         private readonly HostSettings _settings;
         private readonly Func<HostSettings, ServiceControl> _factory;
         private readonly LogWriter _log = HostLogger.Get<ConsoleRunHost>();
+        private readonly ManualResetEvent _stopRequested = new ManualResetEvent(false);
 
         public ConsoleRunHost(HostSettings settings, Func<HostSettings, ServiceControl> factory)
         {
@@ -36,15 +37,21 @@ namespace Topshelf.Hosts
                 return false;
             }
 
-            var stopRequested = new ManualResetEvent(false);
-            Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stopRequested.Set(); };
-            new Thread(() => { while (Console.In.ReadLine() != null) { } stopRequested.Set(); }) { IsBackground = true }.Start();
+            Console.CancelKeyPress += (sender, e) => { e.Cancel = true; _stopRequested.Set(); };
+            new Thread(() => { while (Console.In.ReadLine() != null) { } _stopRequested.Set(); }) { IsBackground = true }.Start();
 
             _log.Info("The " + _settings.ServiceName + " service is running; end the input or press Ctrl+C to stop it.");
-            stopRequested.WaitOne();
+            _stopRequested.WaitOne();
 
             _log.Info("Stopping the " + _settings.ServiceName + " service.");
             return service.Stop(this);
+        }
+
+        public void Stop(TopshelfExitCode exitCode)
+        {
+            _log.Info("The " + _settings.ServiceName + " service asked the host to stop: " + exitCode);
+            Environment.ExitCode = (int)exitCode;
+            _stopRequested.Set();
         }
     }
 }
