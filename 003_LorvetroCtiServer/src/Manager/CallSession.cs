@@ -73,7 +73,7 @@ namespace Lorvetro.Cti.Server.Manager
             {
                 while (State != CallState.CallFinished && State != CallState.TimeOut && State != CallState.Disconnected && !cancellationToken.IsCancellationRequested)
                 {
-                    bool isSignaled = callEventSignal.WaitOne(callStateTimeOut);
+                    bool isSignaled = WaitHandle.WaitAny(new WaitHandle[] { callEventSignal, cancellationToken.WaitHandle }, callStateTimeOut) != WaitHandle.WaitTimeout;
                     if (!isSignaled)
                     {
                         State = CallState.TimeOut;

@@ -1,3 +1,4 @@
+using System.Threading;
 using Lorvetro.Cti.Core.Model;
 using Lorvetro.Cti.Server.Manager;
 using Lorvetro.Tests.CtiCore;
@@ -55,6 +56,21 @@ namespace Lorvetro.Tests.CtiServer
 
             Assert.True(Assert.Single(repositories.Created).IsMissedCall);
             Assert.Equal(new[] { "IncomingCall:ali", "Disconnected:ali" }, publisher.Events);
+        }
+
+        [Fact]
+        public void ACancelledSessionFinishesWithoutWaitingForItsTimeout()
+        {
+            var session = Incoming();
+            var finished = new ManualResetEventSlim();
+            session.SessionFinished += e => finished.Set();
+            var cancellation = new CancellationTokenSource();
+            session.StartSession(cancellation.Token);
+            Thread.Sleep(500);
+
+            cancellation.Cancel();
+
+            Assert.True(finished.Wait(5000));
         }
 
         [Fact]
