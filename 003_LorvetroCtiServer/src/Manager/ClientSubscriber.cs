@@ -57,7 +57,15 @@ namespace Lorvetro.Cti.Server.Manager
                             }
                             else if (clientChannelDictionary.ContainsKey(request.UserName))
                             {
+                                IClientCallback oldCallback;
+                                if (clientChannelDictionary.TryGetValue(request.UserName, out oldCallback))
+                                {
+                                    ((IContextChannel)oldCallback).Faulted -= new EventHandler(Channel_Faulted);
+                                    ((IContextChannel)oldCallback).Closed -= new EventHandler(Channel_Faulted);
+                                }
                                 clientChannelDictionary[request.UserName] = callback;
+                                OperationContext.Current.Channel.Faulted += new EventHandler(Channel_Faulted);
+                                OperationContext.Current.Channel.Closed += new EventHandler(Channel_Faulted);
                             }
                         
 
