@@ -374,7 +374,10 @@ namespace Lorvetro.Cti.Server.Manager
                         }
                         
                         // Save missed history anyway.
-                        PhoneCall.Id = phoneCallRepository.Create(PhoneCall);
+                        if (String.IsNullOrEmpty(PhoneCall.Id))
+                            PhoneCall.Id = phoneCallRepository.Create(PhoneCall);
+                        else
+                            phoneCallRepository.UpdateDisconnectedCall(PhoneCall);
                     }
                     
                     // Notify client to show information screen with no offering number.

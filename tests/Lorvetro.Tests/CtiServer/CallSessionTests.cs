@@ -90,5 +90,19 @@ namespace Lorvetro.Tests.CtiServer
             Assert.Equal("09121234567", call.CallerId);
             Assert.Equal(new[] { "Connected:ali", "Disconnected:ali" }, publisher.Events);
         }
+
+        [Fact]
+        public void OutgoingCallHungUpDuringTheConnectDelayIsStoredOnceAsMissed()
+        {
+            var session = new OutgoingCallSession(client, repositories) { CallId = "7", DialingNumber = "09121234567", Extension = client.Extension, EventPublisher = publisher, Line = new TelephoneLine { ConnectDelayInMillisecond = 10 } };
+            Step(session, new CallEvent { CalledId = "09121234567", Type = EventType.OutgoingCall }, CallState.Dialing);
+            session.AddEventToQue(new DisconnectCallEvent { CallId = "7", Extension = "201", CalledId = "09121234567", Type = EventType.Disconnected });
+            Step(session, new CallEvent { CalledId = "09121234567", Type = EventType.Connected }, CallState.Connected);
+            Assert.True(session.ExecuteStateMachineAction());
+
+            var call = Assert.Single(repositories.Created);
+            Assert.Same(call, Assert.Single(repositories.Updated));
+            Assert.True(call.IsMissedCall);
+        }
     }
 }
