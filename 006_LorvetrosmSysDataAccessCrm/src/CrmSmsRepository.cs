@@ -216,13 +216,25 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 }
                 catch (FaultException<OrganizationServiceFault> ex)
                 {
-                    // When the fault is not a record-not-found error, it is swallowed and the loop
-                    // tries again without counting a retry, so a repeating fault loops without
-                    // end.
+                    // When the fault is not a record-not-found error, it counts as a retry like
+                    // any other exception.
                     var invalidRecordException= IsRecordNotFindException(ex);
                     if (invalidRecordException != null)
                     {
                         return invalidRecordException;
+                    }
+                    if (retryCount < MaxRetry)
+                    {
+                        retryCount++;
+                        Task.Delay(RetryDelay).Wait();
+                    }
+                    else
+                    {
+                        return new RepositoryResult()
+                        {
+                            ErrorMessage = ex.ToString(),
+                            IsSuccessfull = false
+                        };
                     }
                 }
                 catch (Exception ex)
@@ -356,6 +368,19 @@ namespace Lorvetro.smSys.DataAccess.Crm
                     {
                         return invalidRecordException;
                     }
+                    if (retryCount < MaxRetry)
+                    {
+                        retryCount++;
+                        Task.Delay(RetryDelay).Wait();
+                    }
+                    else
+                    {
+                        return new RepositoryResult()
+                        {
+                            IsSuccessfull = false,
+                            ErrorMessage = ex.ToString()
+                        };
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -417,6 +442,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
         {
             var response = new SmsBatchResponse();
             int retryCount = 0;
+            int batchIndex = 0;
 
             while (true)
             {
@@ -439,11 +465,10 @@ namespace Lorvetro.smSys.DataAccess.Crm
                         Requests = new OrganizationRequestCollection()
                     };
                     var smsList = smsBatch.SmsList;
-                    int batchIndex = 0;
 
                     // i is one-based so that i % 100 == 0 marks the end of a full chunk; the
                     // message is read at i - 1.
-                    for (int i = 1; i < smsList.Count + 1; i++)
+                    for (int i = batchIndex * MaxRetryForCreateSmsBatch + 1; i < smsList.Count + 1; i++)
                     {
                         var createRequest = new CreateRequest() { Target = MapToSmsEntity(smsList[i - 1]) };
                         request.Requests.Add(createRequest);
@@ -521,9 +546,9 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 }
                 catch (Exception)
                 {
-                    // The whole batch restarts from the first message after an exception. Chunks
-                    // that already went through are executed again and appended to the same
-                    // response lists. The exception is rethrown once retryCount passes MaxRetry,
+                    // After an exception the batch resumes from the chunk that was not completed.
+                    // Chunks that already went through are not executed again. The exception is
+                    // rethrown once retryCount passes MaxRetry,
                     // which allows up to 12 attempts.
                     if (retryCount > MaxRetry)
                     {
