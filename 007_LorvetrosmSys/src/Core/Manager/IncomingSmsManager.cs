@@ -71,12 +71,19 @@ namespace Lorvetro.smSys.Core.Manager
                     if (setting.ProviderSetting.ReceiveSms == false)
                         continue;
 
-                    var provider = providerFactory.CreateSmsReceiver(setting, context);
-                    // Subscribed before Start so messages raised during startup are not lost.
-                    provider.SmsReceived += this.SmsReceivedEventHandler;
-                    providerAdapterList.Add(provider);
+                    try
+                    {
+                        var provider = providerFactory.CreateSmsReceiver(setting, context);
+                        // Subscribed before Start so messages raised during startup are not lost.
+                        provider.SmsReceived += this.SmsReceivedEventHandler;
+                        providerAdapterList.Add(provider);
 
-                    provider.Start();
+                        provider.Start();
+                    }
+                    catch (Exception ex)
+                    {
+                        logger.Error("Starting SMS receiver provider encounter error." + ex.ToString());
+                    }
                 }
             }
             catch (Exception ex)
