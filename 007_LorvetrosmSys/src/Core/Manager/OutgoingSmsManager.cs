@@ -108,13 +108,20 @@ namespace Lorvetro.smSys.Core.Manager
                 ISmsRepository repository = new RepositoryFactory().CreateRepository<ISmsRepository>();
                 while (true)
                 {
-                    // Every 30 seconds, Regenerate messages are queued and marked Sending straight
-                    // away so the next poll does not pick them up again.
-                    List<Sms> regeneratedSmsList = repository.GetSmsWithState(SmsState.Regenerate);
-                    foreach (Sms sms in regeneratedSmsList)
+                    try
                     {
-                        _smsSendingPipeline.SendSms(sms);
-                        repository.SetState(sms, Model.SmsState.Sending);
+                        // Every 30 seconds, Regenerate messages are queued and marked Sending straight
+                        // away so the next poll does not pick them up again.
+                        List<Sms> regeneratedSmsList = repository.GetSmsWithState(SmsState.Regenerate);
+                        foreach (Sms sms in regeneratedSmsList)
+                        {
+                            _smsSendingPipeline.SendSms(sms);
+                            repository.SetState(sms, Model.SmsState.Sending);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        logger.Error("Error: RetryToSend \r\n" + ex.ToString());
                     }
                     Task.Delay(30000).Wait();
                 }
