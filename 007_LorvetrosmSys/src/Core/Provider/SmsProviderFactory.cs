@@ -13,10 +13,11 @@ namespace Lorvetro.smSys.Core.Provider
 		private readonly AssemblyName providerAssemblyName;
 		/// <summary>
 		/// Static cache of the last type found, shared by every factory instance and by sender and
-		/// receiver creation. It is read and written without a lock.
+		/// receiver creation. It is read and written under lastIdentifierLock.
 		/// </summary>
 		private static string lastIdentifier;
 		private static Type lastIdentifierType;
+		private static readonly object lastIdentifierLock = new object();
 		#endregion
         #region Constructors
         public SmsProviderFactory()
@@ -46,13 +47,16 @@ namespace Lorvetro.smSys.Core.Provider
 			}
 			Type providerType = null;
 			string providerIdentifier = setting.ProviderSetting.ProviderIdentifier;
-			// A cache hit skips the lookup. Because sender and receiver share the cache, a
-			// receiver request may return a type found for a sender.
-			if (providerIdentifier == lastIdentifier && lastIdentifierType != null)
+			// A cache hit skips the lookup. Sender and receiver share the cache, so a cached
+			// type is only used if it implements ISmsSender.
+			lock (lastIdentifierLock)
 			{
-				providerType = lastIdentifierType;
+				if (providerIdentifier == lastIdentifier && lastIdentifierType != null && typeof(ISmsSender).IsAssignableFrom(lastIdentifierType))
+				{
+					providerType = lastIdentifierType;
+				}
 			}
-			else
+			if (providerType == null)
 			{
 				Assembly daAssembly = AppDomain.CurrentDomain.GetAssemblies()
 												.Where(assembly => !assembly.IsDynamic
@@ -71,8 +75,11 @@ namespace Lorvetro.smSys.Core.Provider
 				smsProvider = (ISmsSender)Activator.CreateInstance(providerType);
 				smsProvider.Context = context;
 				smsProvider.Setting = setting;
-				lastIdentifier = providerIdentifier;
-				lastIdentifierType = providerType;
+				lock (lastIdentifierLock)
+				{
+					lastIdentifier = providerIdentifier;
+					lastIdentifierType = providerType;
+				}
 				adapter = new SmsSenderAdapter(context, smsProvider);
 			}
 			else
@@ -102,11 +109,14 @@ namespace Lorvetro.smSys.Core.Provider
 			}
 			Type providerType = null;
 			string providerIdentifier = setting.ProviderSetting.ProviderIdentifier;
-			if (providerIdentifier == lastIdentifier && lastIdentifierType != null)
+			lock (lastIdentifierLock)
 			{
-				providerType = lastIdentifierType;
+				if (providerIdentifier == lastIdentifier && lastIdentifierType != null && typeof(ISmsReceiver).IsAssignableFrom(lastIdentifierType))
+				{
+					providerType = lastIdentifierType;
+				}
 			}
-			else
+			if (providerType == null)
 			{
 				Assembly daAssembly = AppDomain.CurrentDomain.GetAssemblies()
 												.Where(assembly => !assembly.IsDynamic
@@ -116,17 +126,19 @@ namespace Lorvetro.smSys.Core.Provider
 				{
 					daAssembly = AppDomain.CurrentDomain.Load(this.providerAssemblyName);
 				}
-				providerType = this.GetProviderType(daAssembly, providerIdentifier);
+				providerType = this.GetProviderType(daAssembly, providerIdentifier, typeof(ISmsReceiver));
 			}
 			if (providerType != null)
 			{
-				// The cast fails if the cached or found type implements ISmsSender but not
-				// ISmsReceiver, because the lookup only checks for ISmsSender.
+				// The cached or found type always implements ISmsReceiver.
 				smsReceiver = (ISmsReceiver)Activator.CreateInstance(providerType);
 				smsReceiver.Context = context;
 				smsReceiver.Setting = setting;
-				lastIdentifier = providerIdentifier;
-				lastIdentifierType = providerType;
+				lock (lastIdentifierLock)
+				{
+					lastIdentifier = providerIdentifier;
+					lastIdentifierType = providerType;
+				}
 				adapter = new SmsReceiverAdapter(context, setting, smsReceiver);
 			}
 			else
@@ -145,10 +157,20 @@ namespace Lorvetro.smSys.Core.Provider
         /// </summary>
         private Type GetProviderType(Assembly dataAccessAssembly, string providerIdentifier)
 		{
+            return this.GetProviderType(dataAccessAssembly, providerIdentifier, typeof(ISmsSender));
+        }
+
+        /// <summary>
+        /// Finds the first concrete type implementing the given interface whose
+        /// SmsProviderNameAttribute has the given identifier. Identifiers are compared exactly,
+        /// case-sensitive.
+        /// </summary>
+        private Type GetProviderType(Assembly dataAccessAssembly, string providerIdentifier, Type providerInterface)
+		{
             try
             {
                 var smsProviderType = dataAccessAssembly.GetTypes()
-                            .Where(providerType => providerType.GetInterfaces().Contains(typeof(ISmsSender))
+                            .Where(providerType => providerType.GetInterfaces().Contains(providerInterface)
                                                 && !providerType.IsInterface
                                                 && !providerType.IsAbstract
                                                 && providerType.GetCustomAttributes(typeof(SmsProviderNameAttribute), true) != null
