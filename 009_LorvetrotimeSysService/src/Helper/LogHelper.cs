@@ -22,7 +22,7 @@ namespace Lorvetro.timeSys.Service.Helper
             {
                 string message = logEvent.Message;
                 Exception exception = logEvent.Exception;
-                var counter = logEvent.Parameters.Length;
+                var counter = logEvent.Parameters?.Length ?? 0;
 
                 Entity jobSchedule = null;
                 Entity jobScheduleEntity = null;
@@ -74,11 +74,11 @@ namespace Lorvetro.timeSys.Service.Helper
             if (jobSchedule != null)
             {
                 errorMessage.AppendLine("----------------------------------------");
-                errorMessage.AppendLine("Exception : " + exception.ToString());
+                errorMessage.AppendLine("Exception : " + exception?.ToString());
                 errorMessage.AppendLine("----------------------------------------");
             }
             else
-                errorMessage.AppendLine(exception.Message);
+                errorMessage.AppendLine(exception?.Message);
 
             return errorMessage.ToString();
         }
