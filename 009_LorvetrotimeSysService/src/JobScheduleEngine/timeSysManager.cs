@@ -233,6 +233,7 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
             {
                 Logger.Error("** Exception Occurs in ResumeTrigger Method ** : " + exception);
                 Console.WriteLine(exception);
+                throw;
             }
         }
 

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Specialized;
 using System.Reflection;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using Lorvetro.timeSys.Service.Crm.Repository;
 using Lorvetro.timeSys.Service.JobScheduleEngine;
 using Lorvetro.timeSys.Service.Model;
+using Lorvetro.timeSys.Service.Model.Exception;
 using Lorvetro.timeSys.Service.WebService;
 using Microsoft.Xrm.Sdk;
 using Quartz;
@@ -62,6 +64,28 @@ namespace Lorvetro.Tests.TimeSys
 
                 await api.CancelJobSchedule(new CancelJobSchedule { Trigger = new Trigger { JobScheduleEntityId = id } });
                 Assert.Null(await scheduler.GetTrigger(key));
+            }
+            finally
+            {
+                await scheduler.Shutdown();
+            }
+        }
+
+        [Fact]
+        public async Task ResumingATriggerWhileTheSchedulerIsNotStartedFails()
+        {
+            var scheduler = await new StdSchedulerFactory(new NameValueCollection
+            {
+                { "quartz.scheduler.instanceName", "timeSysTest" + Guid.NewGuid() },
+                { "quartz.threadPool.threadCount", "1" }
+            }).GetScheduler();
+            typeof(timeSysManager).GetField("scheduler", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(timeSysManager.Instance, scheduler);
+
+            try
+            {
+                await Assert.ThrowsAsync<FaultException<timeSysServiceFault>>(() =>
+                    new timeSysWebApi().ResumeJobSchedule(new ResumeJobSchedule { Trigger = new Trigger { JobScheduleEntityId = Guid.NewGuid().ToString() } }));
             }
             finally
             {
