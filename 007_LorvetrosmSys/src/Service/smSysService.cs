@@ -29,9 +29,8 @@ namespace Lorvetro.smSys.Service
         public bool Start(HostControl hostControl)
         {
             Logger.Info(@"---------------------------------------------Service is Starting---------------------------------------------");
-            // Startup runs on a background task so Start returns at once. Any failure below is
-            // only logged, so the service still reports as running even if no manager or endpoint
-            // came up.
+            // Startup runs on a background task so Start returns at once. A failure below is
+            // logged and asks the host to stop the service, as no manager or endpoint came up.
             Task.Factory.StartNew(() =>
             {
                 try
@@ -88,6 +87,7 @@ namespace Lorvetro.smSys.Service
                 catch (Exception ex)
                 {
                     Logger.Error(string.Format("smSys Service Encounter Error On Start:\r\n{0}", ex));
+                    hostControl.Stop(TopshelfExitCode.AbnormalExit);
                 }
             });
             return true;
