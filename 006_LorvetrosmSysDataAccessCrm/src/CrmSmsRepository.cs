@@ -23,9 +23,9 @@ namespace Lorvetro.smSys.DataAccess.Crm
         private const int RetryDelay = 5000;
         private const int MaxRetry = 10;
         /// <summary>
-        /// Used as the number of create requests per ExecuteMultiple chunk, not as a retry limit.
+        /// The number of create requests per ExecuteMultiple chunk.
         /// </summary>
-        private const int MaxRetryForCreateSmsBatch = 100;
+        private const int CreateSmsBatchChunkSize = 100;
         public CrmSmsRepository(ISettingManager currentSettingManager) : base(currentSettingManager)
         {
         }
@@ -62,8 +62,8 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
         public List<Sms> GetSmsWithState(SmsState state)
         {
-            // Used as the page size, so each RetrieveMultiple call returns at most 5000 records.
-            const int maxRetry = 5000;
+            // Each RetrieveMultiple call returns at most 5000 records.
+            const int pageSize = 5000;
             const int pageNumber = 1;
             var smsList = new ConcurrentBag<Sms>();
 
@@ -86,7 +86,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 EntityName = CrmResource.Sms,
                 PageInfo = new PagingInfo()
                 {
-                    Count = maxRetry,
+                    Count = pageSize,
                     PageNumber = pageNumber,
                     PagingCookie = null
                 }
@@ -117,7 +117,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
         }
         public List<Sms> GetBulkSmsWithState(string bulkSmsId, SmsState state)
         {
-            const int maxRetry = 5000;
+            const int pageSize = 5000;
             const int pageNumber = 1;
             var smsList = new ConcurrentBag<Sms>();
 
@@ -141,7 +141,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 EntityName = CrmResource.Sms,
                 PageInfo = new PagingInfo()
                 {
-                    Count = maxRetry,
+                    Count = pageSize,
                     PageNumber = pageNumber,
                     PagingCookie = null
                 }
@@ -468,15 +468,15 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
                     // i is one-based so that i % 100 == 0 marks the end of a full chunk; the
                     // message is read at i - 1.
-                    for (int i = batchIndex * MaxRetryForCreateSmsBatch + 1; i < smsList.Count + 1; i++)
+                    for (int i = batchIndex * CreateSmsBatchChunkSize + 1; i < smsList.Count + 1; i++)
                     {
                         var createRequest = new CreateRequest() { Target = MapToSmsEntity(smsList[i - 1]) };
                         request.Requests.Add(createRequest);
 
-                        // A chunk is sent when it reaches MaxRetryForCreateSmsBatch (100) requests
+                        // A chunk is sent when it reaches CreateSmsBatchChunkSize (100) requests
                         // or at the last message. For example, 250 messages go out as chunks of
                         // 100, 100 and 50.
-                        if (i % MaxRetryForCreateSmsBatch == 0 || i == smsList.Count)
+                        if (i % CreateSmsBatchChunkSize == 0 || i == smsList.Count)
                         {
                             var executeResponse = (ExecuteMultipleResponse)serviceProxy.Execute(request);
 
@@ -511,7 +511,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
                                             // chunk, so batchIndex * 100 maps it back to the whole
                                             // list. For example, index 7 in the third chunk is
                                             // message 207.
-                                            response.failedSmsList.Add(smsBatch.SmsList[requestIndex + batchIndex * MaxRetryForCreateSmsBatch]);
+                                            response.failedSmsList.Add(smsBatch.SmsList[requestIndex + batchIndex * CreateSmsBatchChunkSize]);
                                         }
                                     }
                                 }
