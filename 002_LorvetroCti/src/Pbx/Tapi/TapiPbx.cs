@@ -109,9 +109,9 @@ args?.Call?.Reason);
 
         private void TapiApp_CallConnected(object sender, TapiEventArgs args)
         {
-            // SetDirection returns only Incoming or Outgoing, so one of the cases always runs and
+            // ToCallDirection returns only Incoming or Outgoing, so one of the cases always runs and
             // e is set.
-            var direction = SetDirection(args.Call.Direction);
+            var direction = ToCallDirection(args.Call.Direction);
             CallEvent e = null;
             switch (direction)
             {
@@ -145,7 +145,7 @@ args?.Call?.Reason);
         private void TapiApp_CallDisconnected(object sender, TapiEventArgs args)
         {
             // As in CallConnected, one case always runs, so the reason is always filled in.
-            var direction = SetDirection(args.Call.Direction);
+            var direction = ToCallDirection(args.Call.Direction);
             DisconnectCallEvent e = null;
             switch (direction)
             {
@@ -456,7 +456,7 @@ args?.Call?.Reason);
             }
         }
 
-        private CallDirection SetDirection(TapiCallDirection direction)
+        private CallDirection ToCallDirection(TapiCallDirection direction)
         {
             // Proxy calls are reported as outgoing. Every other direction counts as incoming.
             return (direction == TapiCallDirection.Outgoing) || (direction == TapiCallDirection.Proxy) ? CallDirection.Outgoing : CallDirection.Incoming;

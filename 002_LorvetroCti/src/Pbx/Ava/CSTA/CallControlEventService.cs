@@ -146,7 +146,7 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                 string callId = request.FailedEvent.failedConnection.Items[0].ToString();
                 string callerId = ((DeviceID)request.FailedEvent.callingDevice.Item).Value;
                 string calledId = ((DeviceID)request.FailedEvent.calledDevice.Item).Value;
-                var establishedEvent = new DisconnectCallEvent
+                var failedEvent = new DisconnectCallEvent
                 {
                     CallId = callId,
                     CallerId = callerId,
@@ -155,9 +155,9 @@ namespace Lorvetro.Cti.Pbx.Ava.CSTA
                     Direction = CallDirection.Unknown,
                     Type = EventType.Disconnected,
                 };
-                CallEventHandler.RegisterCallEvent(establishedEvent);
-                logger.Debug("Ava Failed Event -> Extension:{0} CallId:{1} CallerId:{2} MonitorId:{3}", establishedEvent.Extension, establishedEvent.CallId,
-                    establishedEvent.CallerId, monitorId);
+                CallEventHandler.RegisterCallEvent(failedEvent);
+                logger.Debug("Ava Failed Event -> Extension:{0} CallId:{1} CallerId:{2} MonitorId:{3}", failedEvent.Extension, failedEvent.CallId,
+                    failedEvent.CallerId, monitorId);
             }
             catch (Exception e)
             {

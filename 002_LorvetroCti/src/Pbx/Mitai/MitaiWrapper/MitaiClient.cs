@@ -15,11 +15,11 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
         /// <summary>
         ///  variable used to store obj pointer to pbx object.
         /// </summary>
-        private static IntPtr hPbxObject = new IntPtr(0);
+        private static IntPtr hPbxObject = IntPtr.Zero;
         /// <summary>
         ///  variable used to store obj pointer to monitor object.
         /// </summary>
-        private static IntPtr hMonitorObject = new IntPtr(0);
+        private static IntPtr hMonitorObject = IntPtr.Zero;
 
         /// <summary>
         /// Maps each extension to its monitor handle. IntPtr.Zero means the extension is known but
@@ -57,10 +57,10 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate void MyCallback(IntPtr eventp);
 
-        [DllImport(@"MitaiClient80.dll", EntryPoint = "#3", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(MitaiLibrary, EntryPoint = "#3", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         public static extern int SXShutdown();
 
-        [DllImport(@"MitaiClient80.dll", EntryPoint = "#261", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(MitaiLibrary, EntryPoint = "#261", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         public static extern int SXICPCommunicationUp(IntPtr x);
 
         public static event PbxErrorEventHandler PbxErrorEvent;
@@ -306,7 +306,7 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
             {
                 string eventType = "";
                 string callId = "";
-                IntPtr h_MonitorObj = new IntPtr(0);
+                IntPtr h_MonitorObj = IntPtr.Zero;
                 string phoneNumber = "";
                 string line = string.Empty;
 
@@ -351,7 +351,7 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
             try
             {
                 string callId = "";
-                IntPtr h_MonitorObj = new IntPtr(0);
+                IntPtr h_MonitorObj = IntPtr.Zero;
                 string Extension = "";
                 ushort cause = 0;
 
@@ -410,7 +410,7 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
             {
                 string eventType = "";
                 string callId = "";
-                IntPtr h_MonitorObj = new IntPtr(0);
+                IntPtr h_MonitorObj = IntPtr.Zero;
                 string phoneNumber = "";
                 string Extension = "";
 
@@ -681,7 +681,7 @@ namespace Lorvetro.Cti.Pbx.Mitai.MitaiWrapper
             {
                 if (!lineMonitorList.ContainsKey(extension))
                 {
-                    lineMonitorList.TryAdd(extension, new IntPtr(0));
+                    lineMonitorList.TryAdd(extension, IntPtr.Zero);
                 }
                 tryStartMonitorList.TryAdd(extension);
             }

@@ -114,10 +114,10 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         {
             // For "101-2001" the part after the first dash is used, giving "2001"; a value with no
             // dash is used whole.
-            var exetensionChanels = extension.Split('-');
-            if (exetensionChanels.Length > 1)
+            var extensionParts = extension.Split('-');
+            if (extensionParts.Length > 1)
             {
-                return exetensionChanels[1];
+                return extensionParts[1];
             }
             else
             {

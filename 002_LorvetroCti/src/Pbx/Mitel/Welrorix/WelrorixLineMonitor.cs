@@ -83,13 +83,13 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         }
 
         private void _melsalinCC_OnNewCall(string callId, int HCLSCallId, string callerId, string callerIdName, string calledId, string calledIdName, string callData,
-                                TCCCallZenvaLinState callZenvaLinState, TCallType callType, string redirectingId, string redirectingIdName, bool isTransfered)
+                                TCCCallZenvaLinState callInOutState, TCallType callType, string redirectingId, string redirectingIdName, bool isTransfered)
         {
             try
             {
                 var extensionId = GetExtensionId();
                 var msg = string.Format("Welrorix OnNewCall:\r\nCallID:{0} ExtensionId:{1} HCLSCallID:{2} CallerID:{3} CallerIDName:{4} CalledID:{5} CalledIDName:{6} CallData:{7} CallZenvaLinState:{8} CallType:{9}",
-                callId, extensionId, HCLSCallId, callerId, callerIdName, calledId, calledIdName, callData, callZenvaLinState, callType);
+                callId, extensionId, HCLSCallId, callerId, callerIdName, calledId, calledIdName, callData, callInOutState, callType);
 
                 CallEvent callEvent = new CallEvent
                 {
@@ -100,7 +100,7 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
                 
                 // The default value of the direction enum is taken to mean a call placed from this
                 // extension.
-                if (callZenvaLinState == default(TCCCallZenvaLinState))
+                if (callInOutState == default(TCCCallZenvaLinState))
                 {
                     callEvent.Line = string.Empty;
                     callEvent.CalledId = calledId;
@@ -133,15 +133,15 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         }
 
         private void _melsalinCC_OnCallAnswered(int callId, string callerId, string callerIdName, string calledId, string calledIdName,
-                          string callData, TCCCallZenvaLinState callZenvaLinState, TCallType callType, string redirectingId, string redirectingIdName, bool isTransfered)
+                          string callData, TCCCallZenvaLinState callInOutState, TCallType callType, string redirectingId, string redirectingIdName, bool isTransfered)
         {
             try
             {
                 var extensionId = GetExtensionId();
                 var msg = string.Format("Welrorix CallAnswered:\r\nCallID:{0} ExtensionId:{1} CallerID:{2} CallerIDName:{3} CalledID:{4} CalledIDName:{5} CallData:{6} CallZenvaLinState:{7} CallType:{8}",
-                callId, extensionId, callerId, callerIdName, calledId, calledIdName, callData, callZenvaLinState, callType);
+                callId, extensionId, callerId, callerIdName, calledId, calledIdName, callData, callInOutState, callType);
 
-                // Every answer is reported as an incoming call, whatever callZenvaLinState says, and
+                // Every answer is reported as an incoming call, whatever callInOutState says, and
                 // the called id is this extension.
                 CallEvent callEvent = new CallEvent
                 {
@@ -311,7 +311,7 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
             // Reads the component's IsLogedInToCC by name through its dispatch interface, which makes
             // a round trip to the engine; the value is unused and only the call matters. A monitor
             // whose component could not be created has none to ask.
-            var loged = _melsalinCC?.GetType().InvokeMember("IsLogedInToCC", BindingFlags.GetProperty, null, _melsalinCC, null);
+            _melsalinCC?.GetType().InvokeMember("IsLogedInToCC", BindingFlags.GetProperty, null, _melsalinCC, null);
         }
 
         public void Dispose()

@@ -14,8 +14,7 @@ namespace Lorvetro.Cti.Pbx.Mitel.Welrorix
         static string callBackUri;
         static WelrorixSetting()
         {
-            var ss = new SettingManager().GetSetting<PbxSetting>("PbxSetting");
-            setting = ss;
+            setting = new SettingManager().GetSetting<PbxSetting>("PbxSetting");
         }
         public string MitaiEngineAddress { get { var value = setting.Properties.FirstOrDefault(p => p.Name == "MitaiEngineAddress"); return value == null ? string.Empty : value.Value; } }
         public string LogPath { get { var value = setting.Properties.FirstOrDefault(p => p.Name == "LogPath"); return value == null ? string.Empty : value.Value; } }
