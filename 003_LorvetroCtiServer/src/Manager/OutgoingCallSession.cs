@@ -283,7 +283,7 @@ namespace Lorvetro.Cti.Server.Manager
                             // If this call quick hung up already, no need to show screen pop up     
                             if (!events.ContainsKey(EventType.HungUp))
                             {
-                                if (Client.EnablePopUpZenvaLinGoingCalls)
+                                if (Client.EnablePopUpInOutGoingCalls)
                                 {
                                     this.EventPublisher.NotifyClient("Connected", Client.User.UserName, PhoneCall);
                                 }                                
@@ -299,7 +299,7 @@ namespace Lorvetro.Cti.Server.Manager
                         }
                         else
                         {
-                            if (Client.EnablePopUpZenvaLinGoingCalls)
+                            if (Client.EnablePopUpInOutGoingCalls)
                             {
                                 this.EventPublisher.NotifyClient("Connected", Client.User.UserName, PhoneCall);
                             }                            
@@ -383,7 +383,7 @@ namespace Lorvetro.Cti.Server.Manager
                     // Notify client to show information screen with no offering number.
                     if (Client != null)
                     {
-                        if (Client.EnablePopUpZenvaLinGoingCalls)
+                        if (Client.EnablePopUpInOutGoingCalls)
                         {
                             this.EventPublisher.NotifyClient("Disconnected", Client.User.UserName, PhoneCall);
                         }                        

@@ -15,6 +15,6 @@ namespace Lorvetro.Cti.Core.Model
         /// <summary>
         /// Whether the user's desktop is told of outgoing calls.
         /// </summary>
-        public bool EnablePopUpZenvaLinGoingCalls { get; set; }
+        public bool EnablePopUpInOutGoingCalls { get; set; }
     }
 }

@@ -63,7 +63,7 @@ namespace Lorvetro.Tests.CtiServer
             Id = userName,
             User = new User { Id = userName, UserName = userName },
             Extension = new Extension { Id = extension, Number = extension },
-            EnablePopUpZenvaLinGoingCalls = true,
+            EnablePopUpInOutGoingCalls = true,
         };
     }
 

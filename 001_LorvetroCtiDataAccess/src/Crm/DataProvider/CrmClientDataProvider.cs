@@ -49,7 +49,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
                         FullName = (string)Aliased(entity, CrmResource.User_FullName),
                         DialingExtension = dialingExtension == null ? null : new Extension { Id = dialingExtension.Id.ToString(), Number = dialingExtension.Name }
                     },
-                    EnablePopUpZenvaLinGoingCalls = (bool?)Aliased(entity, CrmResource.User_enablepopupinoutgoingcalls) ?? false
+                    EnablePopUpInOutGoingCalls = (bool?)Aliased(entity, CrmResource.User_enablepopupinoutgoingcalls) ?? false
                 };
             }).ToList();
         }
