@@ -62,7 +62,7 @@ namespace Lorvetro.Cti.Server
 
                     PbxFactory pbxFactory = new PbxFactory();
                     pbxAdpator = pbxFactory.CreatePbx();
-                    pbxAdpator.CallEventHandler = (ICallEventHandler)callManager;
+                    pbxAdpator.CallEventHandler = callManager;
                     pbxAdpator.Initialize();
 
                     commandManager.PbxAdaptor = pbxAdpator;

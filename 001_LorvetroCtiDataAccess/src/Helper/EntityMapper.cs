@@ -30,11 +30,11 @@ namespace Lorvetro.Cti.DataAccess.Helper
                 Id = entity.Id.ToString(),
                 FullName = entity.GetAttributeValue<string>(map.ResultFields["FullName"])
             };
-            ((Lorvetro.Cti.Core.Model.Entity)contact).Name = entity.LogicalName;
+            contact.Name = entity.LogicalName;
 
             contact.Parent = GetParent(entity, map);
 
-            ((Lorvetro.Cti.Core.Model.Entity)contact).OpenUrl = UrlHelper.GetEntityFormOpenUrl(UrlHelper.GetServerAddress(crmSetting.Url), entity.LogicalName, entity.Id.ToString());
+            contact.OpenUrl = UrlHelper.GetEntityFormOpenUrl(UrlHelper.GetServerAddress(crmSetting.Url), entity.LogicalName, entity.Id.ToString());
             return contact;
         }
 
@@ -52,12 +52,12 @@ namespace Lorvetro.Cti.DataAccess.Helper
                     {
                         Id = parentCompany.Id.ToString()
                     };
-                    ((Lorvetro.Cti.Core.Model.Entity)parent).Name = parentCompany.LogicalName;
+                    parent.Name = parentCompany.LogicalName;
                     // EntityReference.Name can be null when the reference carries no name, so
                     // FullName may be empty here.
                     parent.FullName = parentCompany.Name;
                     parent.Type = GetEntityType(parentCompany.LogicalName);
-                    ((Lorvetro.Cti.Core.Model.Entity)parent).OpenUrl = UrlHelper.GetEntityFormOpenUrl(UrlHelper.GetServerAddress(crmSetting.Url), parentCompany.LogicalName, parentCompany.Id.ToString());
+                    parent.OpenUrl = UrlHelper.GetEntityFormOpenUrl(UrlHelper.GetServerAddress(crmSetting.Url), parentCompany.LogicalName, parentCompany.Id.ToString());
                 }
 
             }

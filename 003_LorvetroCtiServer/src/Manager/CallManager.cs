@@ -144,8 +144,8 @@ namespace Lorvetro.Cti.Server.Manager
                         this.CallSessionList.TryAdd(sessionKey, newSession);
                         newSession.StartSession(cancellationTokenSource.Token);
                         // Dialing runs on its own task, so the PBX call cannot block the caller.
-                        Task eventQueueHandleTask = new Task(() => newSession.MakeOutgoingCall());
-                        eventQueueHandleTask.Start();
+                        Task dialTask = new Task(() => newSession.MakeOutgoingCall());
+                        dialTask.Start();
                     }
                 }
             }

@@ -108,8 +108,7 @@ namespace Lorvetro.Cti.Server.Policy
             }
             else
             {
-                var allLines = telephoneLines;
-                foreach (var line in allLines)
+                foreach (var line in telephoneLines)
                 {
                     if (!string.IsNullOrEmpty(line.DialingPrefix) && dialedNumber.StartsWith(line.DialingPrefix))
                     {

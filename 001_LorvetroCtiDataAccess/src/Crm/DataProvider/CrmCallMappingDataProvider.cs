@@ -33,15 +33,15 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
             };
             // Calls the CRM service directly. A failure here propagates to the caller.
             EntityCollection callMappingEntities = serviceProxy.RetrieveMultiple(callMappingDefinition);
-            foreach (Entity setting in callMappingEntities.Entities)
+            foreach (Entity callMappingRecord in callMappingEntities.Entities)
             {
                 // Label and EntityName both come from the entity name field. The indexer throws
                 // when a record lacks the entity name or the attribute value.
                 CallMappingEntity callMapping = new CallMappingEntity()
                 {
-                    Label = setting[CrmResource.CallMapping_EntityName].ToString(),
-                    EntityAttribute = setting[CrmResource.CallMapping_EntityAttribute].ToString(),
-                    EntityName = setting[CrmResource.CallMapping_EntityName].ToString()
+                    Label = callMappingRecord[CrmResource.CallMapping_EntityName].ToString(),
+                    EntityAttribute = callMappingRecord[CrmResource.CallMapping_EntityAttribute].ToString(),
+                    EntityName = callMappingRecord[CrmResource.CallMapping_EntityName].ToString()
                 };
                 callMappings.Add(callMapping);
             }

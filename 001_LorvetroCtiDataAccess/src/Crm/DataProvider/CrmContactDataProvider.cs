@@ -213,19 +213,19 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
 
             // Leads get no state filter, so inactive leads can match. An empty AND filter adds no
             // restriction.
-            var staticsQuery = new FilterExpression(LogicalOperator.And);
+            var stateFilter = new FilterExpression(LogicalOperator.And);
             if (contactQueryParameter.EntityName == CrmResource.Contact
                 || contactQueryParameter.EntityName == CrmResource.Account)
             {
 
-                staticsQuery.AddCondition("statecode", ConditionOperator.Equal, 0);
+                stateFilter.AddCondition("statecode", ConditionOperator.Equal, (int)EntityState.Active);
             }
             else if (contactQueryParameter.EntityName == CrmResource.User)
             {
-                staticsQuery.AddCondition("isdisabled", ConditionOperator.Equal, false);
+                stateFilter.AddCondition("isdisabled", ConditionOperator.Equal, false);
             }
 
-            query.Criteria.AddFilter(staticsQuery);
+            query.Criteria.AddFilter(stateFilter);
             query.Criteria.AddFilter(conditionQuery);
             // Only the mapped result columns are loaded. The mapper must not read other
             // attributes.

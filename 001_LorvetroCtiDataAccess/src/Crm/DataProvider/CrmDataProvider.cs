@@ -20,7 +20,7 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
         {
             Context = context;
             // The CRM settings are looked up under the type name "CrmSetting".
-            Setting = Context.SettingManager.GetSetting<CrmSetting>(typeof(CrmSetting).Name.ToString());
+            Setting = Context.SettingManager.GetSetting<CrmSetting>(typeof(CrmSetting).Name);
             CrmServiceProxyFactory factory = new CrmServiceProxyFactory();
             this.serviceProxy = factory.CreateInstance(Context);
             // The context wraps the same proxy, so queries through either share one connection.

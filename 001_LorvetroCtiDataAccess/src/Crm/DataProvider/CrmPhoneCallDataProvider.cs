@@ -217,26 +217,26 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
 
             var phoneCall = new PhoneCallEntity();
 
-            var callerType = call.Caller;
-            if (callerType != null)
+            var caller = call.Caller;
+            if (caller != null)
             {
                 // The lowercased caller Name is used as the logical entity name of the party
                 // reference.
-                string name = callerType.Name.ToLower();
+                string name = caller.Name.ToLower();
                 ActivityParty callerActivityParty = new ActivityParty()
                 {
-                    PartyId = new EntityReference(name, new Guid(callerType.Id))
+                    PartyId = new EntityReference(name, new Guid(caller.Id))
                 };
 
                 if (call.Direction == CallDirection.Incoming)
                 {
                     phoneCall.From = new List<ActivityParty>() { callerActivityParty };
-                    fromStr = callerType.FullName;
+                    fromStr = caller.FullName;
                 }
                 else
                 {
                     phoneCall.To = new List<ActivityParty>() { callerActivityParty };
-                    toStr = callerType.FullName;
+                    toStr = caller.FullName;
                 }
             }
             else
