@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Xrm.Sdk;
+using Lorvetro.timeSys.Service.Model;
 
 namespace Lorvetro.timeSys.Service.DataSource
 {
@@ -9,11 +10,11 @@ namespace Lorvetro.timeSys.Service.DataSource
         {
             switch (jobSchedule.GetAttributeValue<OptionSetValue>("lorvetro_sourcetype").Value)
             {
-                case 100000000: //Rollup Query
+                case (int)JobScheduleSourceType.Rollup: //Rollup Query
                     return new RollupQueryDataSource();
-                case 100000001: //Single Entity
+                case (int)JobScheduleSourceType.SingleEntity: //Single Entity
                     return new SingleEntityDataSource();
-                case 100000002: //SQL
+                case (int)JobScheduleSourceType.Events: //SQL
                     return new SqlDataSource();
                 default:
                     throw new Exception();

@@ -22,23 +22,23 @@ namespace Lorvetro.timeSys.Service.Helper
             {
                 string message = logEvent.Message;
                 Exception exception = logEvent.Exception;
-                var counter = logEvent.Parameters?.Length ?? 0;
+                var parameterCount = logEvent.Parameters?.Length ?? 0;
 
                 Entity jobSchedule = null;
-                Entity jobScheduleEntity = null;
+                Entity record = null;
 
-                if (counter == 1)
+                if (parameterCount == 1)
                     jobSchedule = (Entity)logEvent.Parameters[0];
 
-                if (counter == 2)
+                if (parameterCount == 2)
                 {
                     jobSchedule = (Entity)logEvent.Parameters[0];
-                    jobScheduleEntity = (Entity)logEvent.Parameters[1];
+                    record = (Entity)logEvent.Parameters[1];
                 }
 
                 var jobError = new Model.JobError()
                 {
-                    Message = CreateErrorMessage(exception, jobSchedule, jobScheduleEntity)
+                    Message = CreateErrorMessage(exception, jobSchedule, record)
                 };
                 if (jobSchedule != null)
                 {

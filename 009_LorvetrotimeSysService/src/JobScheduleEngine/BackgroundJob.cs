@@ -35,26 +35,26 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
 
                         switch (entity.GetAttributeValue<OptionSetValue>("lorvetro_failedaction").Value)
                         {
-                            case 100000004:     //Create
+                            case (int)JobScheduleFailedAction.FailedToCreate:     //Create
                                 Logger.Info(string.Format("Background job - try to create trigger for job schedule Id: {0}.", entity.Id));
                                 await timeSysManager.Instance.CreateTrigger(trigger);
                                 Logger.Info(string.Format("Background job - update status reason of job schedule Id: {0}.", entity.Id));
                                 jobScheduleRepository.UpdateStatusreason(Guid.Parse(trigger.JobScheduleEntityId), JobScheduleStatusReason.Running);
                                 Logger.Info(string.Format("Background job - update status reason of job schedule Id: {0} is done.", entity.Id));
                                 break;
-                            case 100000002:     //Update
+                            case (int)JobScheduleFailedAction.FailedToUpdate:     //Update
                                 Logger.Info(string.Format("Background job - try to update trigger for job schedule Id: {0}.", entity.Id));
                                 await timeSysManager.Instance.UpdateTrigger(trigger);
                                 Logger.Info(string.Format("Background job - update status reason of job schedule Id: {0}.", entity.Id));
                                 jobScheduleRepository.UpdateStatusreason(Guid.Parse(trigger.JobScheduleEntityId), JobScheduleStatusReason.Pause);
                                 Logger.Info(string.Format("Background job - update status reason of job schedule Id: {0} is done.", entity.Id));
                                 break;
-                            case 100000003:     //Cancel
+                            case (int)JobScheduleFailedAction.FailedToCancel:     //Cancel
                                 Logger.Info(string.Format("Background job - try to cancel trigger for job schedule Id: {0}.", entity.Id));
                                 await timeSysManager.Instance.CancelTrigger(trigger);
                                 Logger.Info(string.Format("Background job - cancel trigger for job schedule Id: {0} is done.", entity.Id));
                                 break;
-                            case 100000001:     //Pause
+                            case (int)JobScheduleFailedAction.FailedToPause:     //Pause
                                 Logger.Info(string.Format("Background job - try to pause trigger for job schedule Id: {0}.", entity.Id));
                                 await timeSysManager.Instance.PauseTrigger(trigger);
                                 Logger.Info(string.Format("Background job - update status reason of job schedule Id: {0}.", entity.Id));
@@ -62,7 +62,7 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                                 Logger.Info(string.Format("Background job - update status reason of job schedule Id: {0} is done.", entity.Id));
 
                                 break;
-                            case 100000000:     //Resume
+                            case (int)JobScheduleFailedAction.FailedToResume:     //Resume
                                 Logger.Info(string.Format("Background job - try to resume trigger for job schedule Id: {0}.", entity.Id));
                                 await timeSysManager.Instance.ResumeTrigger(trigger);
                                 Logger.Info(string.Format("Background job - update status reason of job schedule Id: {0}.", entity.Id));

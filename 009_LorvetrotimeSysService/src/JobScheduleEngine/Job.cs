@@ -65,10 +65,10 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                         {
                             // The scheduler context holds a retry counter keyed by trigger name.
                             // It exists only after a failure, so this bumps it only on a refire.
-                            var infoetryCount = scheduler.Context.Get(itrigger.Key.Name);
-                            if (infoetryCount != null)
+                            var retryCount = scheduler.Context.Get(itrigger.Key.Name);
+                            if (retryCount != null)
                             {
-                                scheduler.Context.Put(itrigger.Key.Name, (int) infoetryCount + 1);
+                                scheduler.Context.Put(itrigger.Key.Name, (int) retryCount + 1);
                             }
 
                             var listEntity = GetListEntity(jobSchedule);

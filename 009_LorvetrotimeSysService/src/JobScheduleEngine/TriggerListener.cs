@@ -59,13 +59,13 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                                    }
                                    else if (successCount > 0 && failedCount > 0)
                                    {
-                                       if (jobScheduleType == 100000000)
+                                       if (jobScheduleType == (int)JobScheduleType.SingleRun)
                                        {
                                            _jsRepository.UpdateStateAndStatusReason( jobSchedule.Id, JobScheduleStatusReason.Complete, 1);
                                            await tsmManager.CancelTrigger(triggerObj);
                                        }
 
-                                       if (jobScheduleType == 100000001)
+                                       if (jobScheduleType == (int)JobScheduleType.Recurrence)
                                        {
                                            _jsRepository.UpdateStateAndStatusReason(jobSchedule.Id, JobScheduleStatusReason.PartiallyComplete, 1);
                                            await tsmManager.CancelTrigger(triggerObj);
@@ -76,7 +76,7 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                                        _jsRepository.UpdateStateAndStatusReason( jobSchedule.Id, JobScheduleStatusReason.Failed, 1);
                                        await tsmManager.CancelTrigger(triggerObj);
                                    }
-                                   else if (jobStatusReason != 100000006 &&
+                                   else if (jobStatusReason != (int)JobScheduleStatusReason.Failed &&
                                        successCount == 0 &&
                                        failedCount == 0 &&
                                        triggerEndTime.HasValue &&
@@ -134,8 +134,8 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                                    successCount == 0 &&
                                    newFailedCount == 1) ||
                                    (
-                                   jobScheduleType.Value == 100000000 &&
-                                   misfireType.Value == 100000002
+                                   jobScheduleType.Value == (int)JobScheduleType.SingleRun &&
+                                   misfireType.Value == (int)JobScheduleMisfire.Discard
                                    ))
                                {
                                    UpdateTriggerWithoutEvenOneRunToFailed(jobSchedule.Id);
