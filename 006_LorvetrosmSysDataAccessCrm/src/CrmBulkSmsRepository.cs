@@ -32,9 +32,9 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
         public void SetState(BulkSms bulkSms, BulkSmsState state)
         {
-            var sms = new EntityReference(CrmResource.BulkSms, new Guid(bulkSms.Id));
+            var bulkSmsReference = new EntityReference(CrmResource.BulkSms, new Guid(bulkSms.Id));
             var stateval = (int)state;
-            SetEntityState(sms, BulkSmsEntity.StateCode.Active, new OptionSetValue(stateval));
+            SetEntityState(bulkSmsReference, BulkSmsEntity.StateCode.Active, new OptionSetValue(stateval));
         }
 
         public void TryUpdateFailedBulkSms(BulkSms bulkSms)
@@ -46,8 +46,8 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 {
                     // Only the result message goes in the update entity, so the other fields of
                     // the record are not sent; the state is then set through SetState.
-                    var newSms = new BulkSmsEntity() { Id = new Guid(bulkSms.Id), ResultMessage = bulkSms.ResultMessage };
-                    serviceProxy.Update(newSms);
+                    var bulkSmsEntity = new BulkSmsEntity() { Id = new Guid(bulkSms.Id), ResultMessage = bulkSms.ResultMessage };
+                    serviceProxy.Update(bulkSmsEntity);
                     // If this call fails after Update succeeded, the whole step is retried and the
                     // result message is written again.
                     SetState(bulkSms, bulkSms.Status);
@@ -103,7 +103,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
         /// </summary>
         public void UpdateStat(BulkSms bulkSms)
         {
-            var newSms = new BulkSmsEntity()
+            var bulkSmsEntity = new BulkSmsEntity()
             {
                 Id = new Guid(bulkSms.Id),
                 CreatedSms = bulkSms.CreatedSms,
@@ -112,7 +112,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 SentSms = bulkSms.SentSms,
                 RecipiantCount = bulkSms.RecipiantCount
             };
-            serviceProxy.Update(newSms);
+            serviceProxy.Update(bulkSmsEntity);
         }
 
         /// <summary>
@@ -121,9 +121,9 @@ namespace Lorvetro.smSys.DataAccess.Crm
         /// </summary>
         public void UpdateStatus(BulkSms bulkSms)
         {
-            var newSms = new BulkSmsEntity() { Id = new Guid(bulkSms.Id), ResultMessage = bulkSms.ResultMessage };
-            UpdateEntity(newSms);
-            var bulkSmsReference = newSms.ToEntityReference();
+            var bulkSmsEntity = new BulkSmsEntity() { Id = new Guid(bulkSms.Id), ResultMessage = bulkSms.ResultMessage };
+            UpdateEntity(bulkSmsEntity);
+            var bulkSmsReference = bulkSmsEntity.ToEntityReference();
             // The status enum is cast to its integer value; the state code is always Active.
             SetEntityState(bulkSmsReference, BulkSmsEntity.StateCode.Active, new OptionSetValue((int)bulkSms.Status));
         }
@@ -131,8 +131,7 @@ namespace Lorvetro.smSys.DataAccess.Crm
         private BulkSms MapToBulkSms(Entity mapFromEntity)
         {
 
-            var mapFromEntity2 = mapFromEntity.ToEntity<BulkSmsEntity>();
-            return MapToBulkSms(mapFromEntity2);
+            return MapToBulkSms(mapFromEntity.ToEntity<BulkSmsEntity>());
         }
 
         /// <summary>

@@ -32,8 +32,8 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
         public string Create(Sms sms)
         {
-            var sml = MapToSmsEntity(sms);
-            return serviceProxy.Create(sml).ToString();
+            var smsEntity = MapToSmsEntity(sms);
+            return serviceProxy.Create(smsEntity).ToString();
         }
 
         public Sms GetById(string id)
@@ -50,10 +50,10 @@ namespace Lorvetro.smSys.DataAccess.Crm
                 //the fetch xml
                 FetchExpression fEx = new FetchExpression(fetchXml);
 
-                var masterbk = serviceProxy.RetrieveMultiple(fEx);
-                if (masterbk.Entities.Count > 0)
+                var result = serviceProxy.RetrieveMultiple(fEx);
+                if (result.Entities.Count > 0)
                 {
-                    smses.AddRange(masterbk.Entities.Select(s=> MapToSms(s.ToEntity<SmsEntity>())));
+                    smses.AddRange(result.Entities.Select(s=> MapToSms(s.ToEntity<SmsEntity>())));
                 }
             }
 
@@ -180,14 +180,12 @@ namespace Lorvetro.smSys.DataAccess.Crm
 
         public List<Sms> TryGetSmsInSentToSmSysState()
         {
-            var sentToSms = GetSmsInSentToSmSysState();
-            return sentToSms;
+            return GetSmsInSentToSmSysState();
         }
 
         public List<Sms> TryGetSmsInRetrySendToSmSysState()
         {
-            var results = GetSmsWithState(SmsState.RetrySendToSmSys);
-            return results;
+            return GetSmsWithState(SmsState.RetrySendToSmSys);
         }
 
         /// <summary>

@@ -16,11 +16,11 @@ namespace Lorvetro.smSys.DataAccess.Crm
         {
             // Only the name and message columns are fetched. A malformed id throws from the Guid
             // constructor.
-            var smsLineEntity = GetEntityById(new EntityReference(CrmResource.SmsTemplate, new Guid(id)) , new string[]{CrmResource.SmsTemplate_Name,CrmResource.SmsTemplate_Message});
+            var templateEntity = GetEntityById(new EntityReference(CrmResource.SmsTemplate, new Guid(id)) , new string[]{CrmResource.SmsTemplate_Name,CrmResource.SmsTemplate_Message});
             return new SmsTemplate()
             {
-                Id = smsLineEntity.Id.ToString(),
-                Message = smsLineEntity.GetAttributeValue<string>(CrmResource.SmsTemplate_Message)
+                Id = templateEntity.Id.ToString(),
+                Message = templateEntity.GetAttributeValue<string>(CrmResource.SmsTemplate_Message)
             };
         }      
     }

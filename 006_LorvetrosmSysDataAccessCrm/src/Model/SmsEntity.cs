@@ -240,7 +240,7 @@ namespace Lorvetro.smSys.DataAccess.Crm.Model
         /// </summary>
         private void SetAttributeCollectionValue(string attributeName, IList<ActivityParty> value)
         {
-            var entityCollection = new EntityCollection(value.Select(v => (Entity)v).ToList<Entity>());
+            var entityCollection = new EntityCollection(value.ToList<Entity>());
             SetAttributeValue(attributeName, entityCollection);
         }
 

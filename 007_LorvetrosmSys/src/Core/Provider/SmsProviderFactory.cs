@@ -58,15 +58,15 @@ namespace Lorvetro.smSys.Core.Provider
 			}
 			if (providerType == null)
 			{
-				Assembly daAssembly = AppDomain.CurrentDomain.GetAssemblies()
+				Assembly providerAssembly = AppDomain.CurrentDomain.GetAssemblies()
 												.Where(assembly => !assembly.IsDynamic
 														   && assembly.FullName == this.providerAssemblyName.FullName)
 												.FirstOrDefault();
-				if (daAssembly == null)
+				if (providerAssembly == null)
 				{
-					daAssembly = AppDomain.CurrentDomain.Load(this.providerAssemblyName);
+					providerAssembly = AppDomain.CurrentDomain.Load(this.providerAssemblyName);
 				}
-				providerType = this.GetProviderType(daAssembly, providerIdentifier);
+				providerType = this.GetProviderType(providerAssembly, providerIdentifier);
 			}
 
 			if (providerType != null)
@@ -118,15 +118,15 @@ namespace Lorvetro.smSys.Core.Provider
 			}
 			if (providerType == null)
 			{
-				Assembly daAssembly = AppDomain.CurrentDomain.GetAssemblies()
+				Assembly providerAssembly = AppDomain.CurrentDomain.GetAssemblies()
 												.Where(assembly => !assembly.IsDynamic
 														   && assembly.FullName == this.providerAssemblyName.FullName)
 												.FirstOrDefault();
-				if (daAssembly == null)
+				if (providerAssembly == null)
 				{
-					daAssembly = AppDomain.CurrentDomain.Load(this.providerAssemblyName);
+					providerAssembly = AppDomain.CurrentDomain.Load(this.providerAssemblyName);
 				}
-				providerType = this.GetProviderType(daAssembly, providerIdentifier, typeof(ISmsReceiver));
+				providerType = this.GetProviderType(providerAssembly, providerIdentifier, typeof(ISmsReceiver));
 			}
 			if (providerType != null)
 			{
@@ -155,9 +155,9 @@ namespace Lorvetro.smSys.Core.Provider
         /// Finds the first concrete ISmsSender whose SmsProviderNameAttribute has the given
         /// identifier. Identifiers are compared exactly, case-sensitive.
         /// </summary>
-        private Type GetProviderType(Assembly dataAccessAssembly, string providerIdentifier)
+        private Type GetProviderType(Assembly providerAssembly, string providerIdentifier)
 		{
-            return this.GetProviderType(dataAccessAssembly, providerIdentifier, typeof(ISmsSender));
+            return this.GetProviderType(providerAssembly, providerIdentifier, typeof(ISmsSender));
         }
 
         /// <summary>
@@ -165,11 +165,11 @@ namespace Lorvetro.smSys.Core.Provider
         /// SmsProviderNameAttribute has the given identifier. Identifiers are compared exactly,
         /// case-sensitive.
         /// </summary>
-        private Type GetProviderType(Assembly dataAccessAssembly, string providerIdentifier, Type providerInterface)
+        private Type GetProviderType(Assembly providerAssembly, string providerIdentifier, Type providerInterface)
 		{
             try
             {
-                var smsProviderType = dataAccessAssembly.GetTypes()
+                var smsProviderType = providerAssembly.GetTypes()
                             .Where(providerType => providerType.GetInterfaces().Contains(providerInterface)
                                                 && !providerType.IsInterface
                                                 && !providerType.IsAbstract

@@ -201,14 +201,14 @@ namespace Lorvetro.smSys.Core.Manager.Pipeline
 
                 //update state to Sending
                 sms.State = SmsState.Sending;
-                var updateReadyResult = repository.TrySetState(sms, SmsState.Sending);
-                if (updateReadyResult.IsSuccessfull == false)
+                var updateSendingResult = repository.TrySetState(sms, SmsState.Sending);
+                if (updateSendingResult.IsSuccessfull == false)
                 {
-                    logger.Error("Error: Update State to Sending -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, updateReadyResult.ErrorMessage);
+                    logger.Error("Error: Update State to Sending -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, updateSendingResult.ErrorMessage);
                 }
                 // Error code 500 stops processing even when state updates fail with other codes,
                 // and the message is not retried.
-                if (updateReadyResult.ErrorCode == 500)
+                if (updateSendingResult.ErrorCode == 500)
                 {
                     return;
                 }
@@ -220,13 +220,13 @@ namespace Lorvetro.smSys.Core.Manager.Pipeline
                 {
                     sms.SmsId = sendResult.SmsId;
                     sms.State = SmsState.Sent;
-                    var updateSendingResult = repository.TryUpdateSentSms(sms);
-                    if (updateSendingResult.IsSuccessfull == false)
+                    var updateSentResult = repository.TryUpdateSentSms(sms);
+                    if (updateSentResult.IsSuccessfull == false)
                     {
-                        logger.Error("Error: Update State to Sent -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, updateSendingResult.ErrorMessage);
+                        logger.Error("Error: Update State to Sent -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, updateSentResult.ErrorMessage);
                     }
                     OnSmsStateChange(sms);
-                    if (updateSendingResult.ErrorCode == 500)
+                    if (updateSentResult.ErrorCode == 500)
                     {
                         return;
                     }
@@ -236,13 +236,13 @@ namespace Lorvetro.smSys.Core.Manager.Pipeline
                 }
                 else
                 {
-                    var updateSentResult = repository.TryUpdateSentSms(sms);
-                    if (updateSentResult.IsSuccessfull == false)
+                    var updateFailedSendResult = repository.TryUpdateSentSms(sms);
+                    if (updateFailedSendResult.IsSuccessfull == false)
                     {
-                        logger.Error("Error: Update State For Unsuccessful Send -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, updateSentResult.ErrorMessage);
+                        logger.Error("Error: Update State For Unsuccessful Send -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, updateFailedSendResult.ErrorMessage);
                     }
                     sms.RetryTimeStamp = DateTime.Now.Ticks;
-                    if (updateSentResult.ErrorCode == 500)
+                    if (updateFailedSendResult.ErrorCode == 500)
                     {
                         return;
                     }
@@ -364,7 +364,7 @@ namespace Lorvetro.smSys.Core.Manager.Pipeline
             {
                 sms.RetryCount++;
                 var currentSetting = context.SettingManager.GetSettings<Setting>(sms.Line.SettingId);
-                var ropository = context.RepositoryFactory.CreateRepository<ISmsRepository>();
+                var repository = context.RepositoryFactory.CreateRepository<ISmsRepository>();
 
                 var smsSender = providerFactory.CreateSmsSender(currentSetting, context);
 
@@ -376,7 +376,7 @@ namespace Lorvetro.smSys.Core.Manager.Pipeline
                 // checked again later. Any other state is final and goes to the update stage.
                 if (sms.State == SmsState.Sent)
                 {
-                    var resultCheck = ropository.TryUpdateSmsState(sms);
+                    var resultCheck = repository.TryUpdateSmsState(sms);
                     if (resultCheck.IsSuccessfull == false)
                     {
                         logger.Error("Error: TryUpdateSmsState in TryCheckState -> Id: {0} To: {1} \r\n{2}", sms.Id, sms.RecipientNumber, resultCheck.ErrorMessage);
