@@ -150,6 +150,26 @@ namespace Lorvetro.Tests.SmsService
             Assert.Equal(2, sender.Calls("TrySendSms").Count);
         }
 
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void AStateWriteThatKeepsFailingStopsOnceItsRetriesAreUsedUp(bool bulk)
+        {
+            context.SettingManager = new Settings { Setting = With(maxSendRetry: 2, retryIntervalSeconds: 0) };
+            sender.Answers["TryGetSmsState"] = args => new GetStateResult { State = SmsState.Delivered };
+            smsRepository.Answers["TryUpdateSmsState"] = args => new RepositoryResult { IsSuccessfull = false };
+            IPipeline pipeline = bulk ? (IPipeline)new SendSmsPipelineFactory().CreateBulkSendPipeline(context, providerFactory.Object)
+                : new SendSmsPipelineFactory().CreateSingleSendPipeline(context, providerFactory.Object);
+            pipeline.TaskScheduler = new ThreadPerTask();
+            pipeline.Initialize();
+
+            pipeline.GetSmsState(NewSms(10));
+
+            smsRepository.WaitFor("TryUpdateSmsState", 3);
+            Thread.Sleep(500);
+            Assert.Equal(3, smsRepository.Calls("TryUpdateSmsState").Count);
+        }
+
         private BulkSms NewCampaign(int recipients)
         {
             var campaign = new BulkSms { Id = Guid.NewGuid().ToString(), Name = "campaign", Message = "hello", Line = line, ExpirationDate = DateTime.Now.AddDays(1), RecipientSourceList = new List<RecipientSource>() };

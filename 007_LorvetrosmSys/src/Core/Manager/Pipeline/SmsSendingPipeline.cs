@@ -438,11 +438,11 @@ namespace Lorvetro.smSys.Core.Manager.Pipeline
                             {
                                 if (failedUpdateStateList.TryDequeue(out sms))
                                 {
-                                    // Updates past MaxSendRetry are dropped without logging.
-                                    // RetryCount is not incremented on update retries, so an
-                                    // update that keeps failing is retried with no limit.
+                                    // Updates past MaxSendRetry retries are dropped without
+                                    // logging. Each retry is counted here.
                                     if (sms.RetryCount < setting.IntervalSetting.MaxSendRetry)
                                     {
+                                        sms.RetryCount++;
                                         this.TryUpdateSmsState(sms);
                                     }
                                 }

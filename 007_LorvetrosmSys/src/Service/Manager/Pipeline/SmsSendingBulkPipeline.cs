@@ -570,11 +570,11 @@ namespace Lorvetro.smSys.Service.Manager.Pipeline
                             {
                                 if (failedUpdateStateList.TryDequeue(out sms))
                                 {
-                                    // A message whose attempts are used up is dropped without a
-                                    // log. TryUpdateBulkSmsState never increments RetryCount, so
-                                    // for updates this limit is not reached inside this class.
+                                    // A message whose retries are used up is dropped without a
+                                    // log. Each retry is counted here.
                                     if (sms.RetryCount < setting.IntervalSetting.MaxSendRetry)
                                     {
+                                        sms.RetryCount++;
                                         TryUpdateBulkSmsState(sms);
                                     }
                                 }
