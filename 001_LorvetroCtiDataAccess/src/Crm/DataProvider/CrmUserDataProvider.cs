@@ -42,11 +42,15 @@ namespace Lorvetro.Cti.DataAccess.Crm.DataProvider
         }
 
         /// <summary>
-        /// A user without a dialing extension reference throws when the reference's Id is read.
+        /// Returns null for a user without a dialing extension reference.
         /// </summary>
         private Core.Model.Extension GetUserDialingExtension(Entity entity)
         {
             EntityReference dialingExtensionReference = entity.GetAttributeValue<EntityReference>(CrmResource.User_DialingExtension);
+            if (dialingExtensionReference == null)
+            {
+                return null;
+            }
             return serviceContext.CreateQuery(CrmResource.Extension)
                         .Where(ext => ext.Id == dialingExtensionReference.Id)
                         .Select(ext => new Core.Model.Extension
