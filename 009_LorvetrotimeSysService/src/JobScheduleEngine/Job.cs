@@ -131,7 +131,7 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
                     }
                     else
                     {
-                        SynchronizeTriggerStatusAndJobScheduleStatus(jobSchedule);
+                        await SynchronizeTriggerStatusAndJobScheduleStatus(jobSchedule);
                     }
                 }
                 else
@@ -313,10 +313,9 @@ namespace Lorvetro.timeSys.Service.JobScheduleEngine
         }
 
         /// <summary>
-        /// async void: exceptions from PauseTrigger or CancelTrigger are not seen by Execute and
-        /// are not caught by its outer catch.
+        /// Exceptions from PauseTrigger or CancelTrigger reach Execute, whose outer catch logs them.
         /// </summary>
-        private async void SynchronizeTriggerStatusAndJobScheduleStatus(Entity jobSchedule)
+        private async Task SynchronizeTriggerStatusAndJobScheduleStatus(Entity jobSchedule)
         {
             var manager = timeSysManager.Instance;
 
